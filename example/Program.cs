@@ -10,7 +10,7 @@ unsafe static class Program {
             *(int*)s = (int)Module1.@new((uint)text.Length + 1U);
             *((int*)s + 5) = text.Length;
         }
-        sbyte* p = (*((int*)s + 5) < 16) ? (sbyte*)s : (sbyte*)(*(int*)s);
+        sbyte* p = chars(s);
         for (int i = 0; i < text.Length; i++) {
             p[i] = (sbyte)text[i];
         }
