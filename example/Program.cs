@@ -98,8 +98,8 @@ unsafe static class Program {
             Console.WriteLine($"codec {i}: {text((global::std.dn*)r)} priority {r[24]} \"{text((global::std.dn*)(r + 28))}\"");
         }
         Module1.avt(val, 0);
-        Module1.ye(val, 1U, 52U);
-        Module1.bkt(v);
+        Module1.deallocate(val, 1U, 52U);
+        Module1.tidy(v);
 
         // a map<string,string> of three nodes, copied into an empty map
         global::std.di* m = map();
@@ -125,12 +125,12 @@ unsafe static class Program {
         Module1.bbs(copy);
         Module1.bjo((global::std.ft*)m);
         Module1.bjo((global::std.ft*)copy);
-        Module1.ye(m, 1U, 8U);
-        Module1.ye(copy, 1U, 8U);
-        Module1.ye(v, 1U, 12U);
+        Module1.deallocate(m, 1U, 8U);
+        Module1.deallocate(copy, 1U, 8U);
+        Module1.deallocate(v, 1U, 12U);
         foreach (nint s in new[] { (nint)a, (nint)b, (nint)c }) {
             Module1.bor((global::std.dn*)s, true, 0U);
-            Module1.ye((void*)s, 1U, 24U);
+            Module1.deallocate((void*)s, 1U, 24U);
         }
         Console.WriteLine($"live blocks: {Module1.live}");
     }

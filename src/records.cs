@@ -29,17 +29,17 @@ unsafe partial class Module1 {
         bor((global::std.dn*)((nint)t + 60L), true, 0U);
         bor((global::std.dn*)((nint)t + 36L), true, 0U);
         bor((global::std.dn*)((nint)t + 12L), true, 0U);
-        bkh((global::std.dw*)t);
+        tidy((global::std.dw*)t);
     }
 
     internal static unsafe void cqr(global::pj.VideoDevInfo* t) {
-        bll((global::std.em*)((nint)t + 60L));
+        tidy((global::std.em*)((nint)t + 60L));
         bor((global::std.dn*)((nint)t + 28L), true, 0U);
         bor((global::std.dn*)((nint)t + 4L), true, 0U);
     }
 
     internal static unsafe void ckl(global::pj.AudioDevInfo* t) {
-        bmd((global::std.ei*)((nint)t + 72L));
+        tidy((global::std.ei*)((nint)t + 72L));
         bor((global::std.dn*)((nint)t + 40L), true, 0U);
         bor((global::std.dn*)((nint)t + 4L), true, 0U);
     }

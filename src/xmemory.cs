@@ -1,10 +1,10 @@
 unsafe partial class Module1 {
-    internal static unsafe void ye(void* _Ptr, uint _Count, uint _Sz) {
+    internal static unsafe void deallocate(void* _Ptr, uint _Count, uint _Sz) {
         delete(_Ptr, _Count * _Sz);
     }
 
-    internal static unsafe void bol(global::std.dq* t) {
-        bjj((global::std.ea*)t);
+    internal static unsafe void tidy(global::std.dq* t) {
+        tidy((global::std.ea*)t);
     }
 
     internal static unsafe global::pj.CallMediaInfo* cca(global::pj.CallMediaInfo* _First, global::pj.CallMediaInfo* _Last, global::pj.CallMediaInfo* _Dest, global::std.fo* _Al, global::std._General_ptr_iterator_tag _Tag1, global::std._Any_tag _Tag2) {

@@ -1,28 +1,28 @@
 using System.Runtime.CompilerServices;
 
 unsafe partial class Module1 {
-    internal static unsafe global::std.r* bhu(global::std.dq* t, global::std.r* x) {
+    internal static unsafe global::std.r* end(global::std.dq* t, global::std.r* x) {
         *(int*)x = *((int*)t + 1);
         return x;
     }
 
-    internal static unsafe global::std.q* bhv(global::std.dq* t, global::std.q* x) {
+    internal static unsafe global::std.q* begin(global::std.dq* t, global::std.q* x) {
         *(int*)x = *(int*)t;
         return x;
     }
 
-    internal static unsafe global::std.r* bhv(global::std.dq* t, global::std.r* x) {
+    internal static unsafe global::std.r* begin(global::std.dq* t, global::std.r* x) {
         *(int*)x = *(int*)t;
         return x;
     }
 
-    internal static unsafe void bhx(global::std.dq* t) {
-        bol(t);
+    internal static unsafe void destroy(global::std.dq* t) {
+        tidy(t);
     }
 
-    internal static unsafe global::std.dq* cwa(global::std.dq* t, global::std.dq* _Right) {
+    internal static unsafe global::std.dq* move_assign(global::std.dq* t, global::std.dq* _Right) {
         if (t != _Right) {
-            bol(t);
+            tidy(t);
             *(int*)t = *(int*)_Right;
             *((int*)t + 1) = *((int*)_Right + 1);
             *((int*)t + 2) = *((int*)_Right + 2);
@@ -51,17 +51,17 @@ unsafe partial class Module1 {
     internal static unsafe void bid(global::std.ew* t) {
     }
 
-    internal static unsafe void bif(global::std.er* t) {
+    internal static unsafe void tidy(global::std.er* t) {
         uint num = (uint)*(int*)t;
         if (num != 0U) {
-            ye((void*)num, (uint)((int)((uint)(*((int*)t + 2))) - (int)num >> 5), 32U);
+            deallocate((void*)num, (uint)((int)((uint)(*((int*)t + 2))) - (int)num >> 5), 32U);
             *(int*)t = 0;
             *((int*)t + 1) = 0;
             *((int*)t + 2) = 0;
         }
     }
 
-    internal static unsafe void bil(global::std.es* t) {
+    internal static unsafe void tidy(global::std.es* t) {
         uint num = (uint)*(int*)t;
         if (num != 0U) {
             void* ptr = (void*)(*((int*)t + 1));
@@ -74,14 +74,14 @@ unsafe partial class Module1 {
                 while (ptr2 != ptr);
             }
             num = (uint)*(int*)t;
-            ye((void*)num, (uint)((*((int*)t + 2) - (int)num) / 76), 76U);
+            deallocate((void*)num, (uint)((*((int*)t + 2) - (int)num) / 76), 76U);
             *(int*)t = 0;
             *((int*)t + 1) = 0;
             *((int*)t + 2) = 0;
         }
     }
 
-    internal static unsafe void bir(global::std.dy* t) {
+    internal static unsafe void tidy(global::std.dy* t) {
         uint num = (uint)*(int*)t;
         if (num != 0U) {
             void* ptr = (void*)(*((int*)t + 1));
@@ -94,17 +94,17 @@ unsafe partial class Module1 {
                 while (ptr2 != ptr);
             }
             num = (uint)*(int*)t;
-            ye((void*)num, (uint)((*((int*)t + 2) - (int)num) / 52), 52U);
+            deallocate((void*)num, (uint)((*((int*)t + 2) - (int)num) / 52), 52U);
             *(int*)t = 0;
             *((int*)t + 1) = 0;
             *((int*)t + 2) = 0;
         }
     }
 
-    internal static unsafe void bjj(global::std.ea* t) {
+    internal static unsafe void tidy(global::std.ea* t) {
         uint num = (uint)*(int*)t;
         if (num != 0U) {
-            ye((void*)num, (uint)((int)((uint)(*((int*)t + 2))) - (int)num >> 2), 4U);
+            deallocate((void*)num, (uint)((int)((uint)(*((int*)t + 2))) - (int)num >> 2), 4U);
             *(int*)t = 0;
             *((int*)t + 1) = 0;
             *((int*)t + 2) = 0;
@@ -112,7 +112,7 @@ unsafe partial class Module1 {
     }
 
     internal static unsafe void bjo(global::std.ft* t) {
-        ye((void*)(*(int*)t), 1U, 64U);
+        deallocate((void*)(*(int*)t), 1U, 64U);
     }
 
     internal static unsafe void bjs(global::std.di* t, global::std.fn* _Rootnode) {
@@ -122,7 +122,7 @@ unsafe partial class Module1 {
                 bjs(t, (global::std.fn*)(*((int*)_Rootnode + 2)));
                 next = (global::std.fn*)(*(int*)_Rootnode);
                 cbb((global::std.ev*)((nint)_Rootnode + 16L), 0U);
-                ye(_Rootnode, 1U, 64U);
+                deallocate(_Rootnode, 1U, 64U);
                 _Rootnode = next;
             }
             while (*((sbyte*)next + 13) == 0);
@@ -138,7 +138,7 @@ unsafe partial class Module1 {
         return t;
     }
 
-    internal static unsafe void bkb(global::std.dz* t) {
+    internal static unsafe void tidy(global::std.dz* t) {
         uint num = (uint)*(int*)t;
         if (num != 0U) {
             void* ptr = (void*)(*((int*)t + 1));
@@ -151,14 +151,14 @@ unsafe partial class Module1 {
                 while (ptr2 != ptr);
             }
             num = (uint)*(int*)t;
-            ye((void*)num, (uint)((*((int*)t + 2) - (int)num) / 184), 184U);
+            deallocate((void*)num, (uint)((*((int*)t + 2) - (int)num) / 184), 184U);
             *(int*)t = 0;
             *((int*)t + 1) = 0;
             *((int*)t + 2) = 0;
         }
     }
 
-    internal static unsafe void bkh(global::std.dw* t) {
+    internal static unsafe void tidy(global::std.dw* t) {
         uint num = (uint)*(int*)t;
         if (num != 0U) {
             void* ptr = (void*)(*((int*)t + 1));
@@ -171,14 +171,14 @@ unsafe partial class Module1 {
                 while (ptr2 != ptr);
             }
             num = (uint)*(int*)t;
-            ye((void*)num, (uint)((*((int*)t + 2) - (int)num) / 88), 88U);
+            deallocate((void*)num, (uint)((*((int*)t + 2) - (int)num) / 88), 88U);
             *(int*)t = 0;
             *((int*)t + 1) = 0;
             *((int*)t + 2) = 0;
         }
     }
 
-    internal static unsafe void bkn(global::std.eo* t) {
+    internal static unsafe void tidy(global::std.eo* t) {
         uint num = (uint)*(int*)t;
         if (num != 0U) {
             void* ptr = (void*)(*((int*)t + 1));
@@ -191,14 +191,14 @@ unsafe partial class Module1 {
                 while (ptr2 != ptr);
             }
             num = (uint)*(int*)t;
-            ye((void*)num, (uint)((*((int*)t + 2) - (int)num) / 48), 48U);
+            deallocate((void*)num, (uint)((*((int*)t + 2) - (int)num) / 48), 48U);
             *(int*)t = 0;
             *((int*)t + 1) = 0;
             *((int*)t + 2) = 0;
         }
     }
 
-    internal static unsafe void bkt(global::std.el* t) {
+    internal static unsafe void tidy(global::std.el* t) {
         uint num = (uint)*(int*)t;
         if (num != 0U) {
             void* ptr = (void*)(*((int*)t + 1));
@@ -211,24 +211,24 @@ unsafe partial class Module1 {
                 while (ptr2 != ptr);
             }
             num = (uint)*(int*)t;
-            ye((void*)num, (uint)((*((int*)t + 2) - (int)num) / 52), 52U);
+            deallocate((void*)num, (uint)((*((int*)t + 2) - (int)num) / 52), 52U);
             *(int*)t = 0;
             *((int*)t + 1) = 0;
             *((int*)t + 2) = 0;
         }
     }
 
-    internal static unsafe void bkz(global::std.ek* t) {
+    internal static unsafe void tidy(global::std.ek* t) {
         uint num = (uint)*(int*)t;
         if (num != 0U) {
-            ye((void*)num, (uint)((int)((uint)(*((int*)t + 2))) - (int)num >> 2), 4U);
+            deallocate((void*)num, (uint)((int)((uint)(*((int*)t + 2))) - (int)num >> 2), 4U);
             *(int*)t = 0;
             *((int*)t + 1) = 0;
             *((int*)t + 2) = 0;
         }
     }
     
-    internal static unsafe void blf(global::std.en* t) {
+    internal static unsafe void tidy(global::std.en* t) {
         uint num = (uint)*(int*)t;
         if (num != 0U) {
             void* ptr = (void*)(*((int*)t + 1));
@@ -241,24 +241,24 @@ unsafe partial class Module1 {
                 while (ptr2 != ptr);
             }
             num = (uint)*(int*)t;
-            ye((void*)num, (uint)((*((int*)t + 2) - (int)num) / 72), 72U);
+            deallocate((void*)num, (uint)((*((int*)t + 2) - (int)num) / 72), 72U);
             *(int*)t = 0;
             *((int*)t + 1) = 0;
             *((int*)t + 2) = 0;
         }
     }
 
-    internal static unsafe void bll(global::std.em* t) {
+    internal static unsafe void tidy(global::std.em* t) {
         uint num = (uint)*(int*)t;
         if (num != 0U) {
-            ye((void*)num, (uint)((int)((uint)(*((int*)t + 2))) - (int)num >> 2), 4U);
+            deallocate((void*)num, (uint)((int)((uint)(*((int*)t + 2))) - (int)num >> 2), 4U);
             *(int*)t = 0;
             *((int*)t + 1) = 0;
             *((int*)t + 2) = 0;
         }
     }
 
-    internal static unsafe void blx(global::std.ej* t) {
+    internal static unsafe void tidy(global::std.ej* t) {
         uint num = (uint)*(int*)t;
         if (num != 0U) {
             void* ptr = (void*)(*((int*)t + 1));
@@ -271,87 +271,87 @@ unsafe partial class Module1 {
                 while (ptr2 != ptr);
             }
             num = (uint)*(int*)t;
-            ye((void*)num, (uint)((*((int*)t + 2) - (int)num) / 84), 84U);
+            deallocate((void*)num, (uint)((*((int*)t + 2) - (int)num) / 84), 84U);
             *(int*)t = 0;
             *((int*)t + 1) = 0;
             *((int*)t + 2) = 0;
         }
     }
 
-    internal static unsafe void bmd(global::std.ei* t) {
+    internal static unsafe void tidy(global::std.ei* t) {
         uint num = (uint)*(int*)t;
         if (num != 0U) {
-            ye((void*)num, (uint)((int)((uint)(*((int*)t + 2))) - (int)num >> 2), 4U);
+            deallocate((void*)num, (uint)((int)((uint)(*((int*)t + 2))) - (int)num >> 2), 4U);
             *(int*)t = 0;
             *((int*)t + 1) = 0;
             *((int*)t + 2) = 0;
         }
     }
 
-    internal static unsafe void bmp(global::std.eg* t) {
+    internal static unsafe void tidy(global::std.eg* t) {
         uint num = (uint)*(int*)t;
         if (num != 0U) {
-            ye((void*)num, (uint)((int)((uint)(*((int*)t + 2))) - (int)num >> 3), 8U);
+            deallocate((void*)num, (uint)((int)((uint)(*((int*)t + 2))) - (int)num >> 3), 8U);
             *(int*)t = 0;
             *((int*)t + 1) = 0;
             *((int*)t + 2) = 0;
         }
     }
 
-    internal static unsafe void bmv(global::std.ef* t) {
+    internal static unsafe void tidy(global::std.ef* t) {
         uint num = (uint)*(int*)t;
         if (num != 0U) {
-            ye((void*)num, (uint)((*((int*)t + 2) - (int)num) / 12), 12U);
+            deallocate((void*)num, (uint)((*((int*)t + 2) - (int)num) / 12), 12U);
             *(int*)t = 0;
             *((int*)t + 1) = 0;
             *((int*)t + 2) = 0;
         }
     }
 
-    internal static unsafe void bnh(global::std.ec* t) {
+    internal static unsafe void tidy(global::std.ec* t) {
         uint num = (uint)*(int*)t;
         if (num != 0U) {
-            ye((void*)num, (uint)((int)((uint)(*((int*)t + 2))) - (int)num >> 2), 4U);
+            deallocate((void*)num, (uint)((int)((uint)(*((int*)t + 2))) - (int)num >> 2), 4U);
             *(int*)t = 0;
             *((int*)t + 1) = 0;
             *((int*)t + 2) = 0;
         }
     }
 
-    internal static unsafe void bnn(global::std.eq* t) {
+    internal static unsafe void tidy(global::std.eq* t) {
         uint num = (uint)*(int*)t;
         if (num != 0U) {
-            ye((void*)num, (uint)((int)((uint)(*((int*)t + 2))) - (int)num >> 5), 32U);
+            deallocate((void*)num, (uint)((int)((uint)(*((int*)t + 2))) - (int)num >> 5), 32U);
             *(int*)t = 0;
             *((int*)t + 1) = 0;
             *((int*)t + 2) = 0;
         }
     }
 
-    internal static unsafe void bnt(global::std.ep* t) {
+    internal static unsafe void tidy(global::std.ep* t) {
         uint num = (uint)*(int*)t;
         if (num != 0U) {
-            ye((void*)num, (uint)((int)((uint)(*((int*)t + 2))) - (int)num >> 5), 32U);
+            deallocate((void*)num, (uint)((int)((uint)(*((int*)t + 2))) - (int)num >> 5), 32U);
             *(int*)t = 0;
             *((int*)t + 1) = 0;
             *((int*)t + 2) = 0;
         }
     }
 
-    internal static unsafe void bnz(global::std.ds* t) {
+    internal static unsafe void tidy(global::std.ds* t) {
         uint num = (uint)*(int*)t;
         if (num != 0U) {
-            ye((void*)num, (uint)((uint)(*((int*)t + 2))) - num, 1U);
+            deallocate((void*)num, (uint)((uint)(*((int*)t + 2))) - num, 1U);
             *(int*)t = 0;
             *((int*)t + 1) = 0;
             *((int*)t + 2) = 0;
         }
     }
 
-    internal static unsafe void bof(global::std.dr* t) {
+    internal static unsafe void tidy(global::std.dr* t) {
         uint num = (uint)*(int*)t;
         if (num != 0U) {
-            ye((void*)num, (uint)((int)((uint)(*((int*)t + 2))) - (int)num >> 2), 4U);
+            deallocate((void*)num, (uint)((int)((uint)(*((int*)t + 2))) - (int)num >> 2), 4U);
             *(int*)t = 0;
             *((int*)t + 1) = 0;
             *((int*)t + 2) = 0;

@@ -58,9 +58,9 @@ public unsafe class ModuleTests {
     public void ReleasingAPlainVectorZeroesItAndFreesItsStorage() {
         int live = Module1.live;
         int* v = vector(3U, 4U);
-        Module1.bjj((global::std.ea*)v);
+        Module1.tidy((global::std.ea*)v);
         Assert.Equal(new[] { 0, 0, 0 }, new[] { v[0], v[1], v[2] });
-        Module1.ye(v, 1U, 12U);
+        Module1.deallocate(v, 1U, 12U);
         Assert.Equal(live, Module1.live);
     }
 
@@ -76,13 +76,13 @@ public unsafe class ModuleTests {
             *(int*)part = headers[0];
             *((int*)part + 1) = headers[1];
             *((int*)part + 2) = headers[2];
-            Module1.ye(headers, 1U, 12U);
+            Module1.deallocate(headers, 1U, 12U);
             str(part + 12, "application/sdp");
             str(part + 36, "sdp");
             str(part + 60, "v=0 o=- 0 0 IN IP4 host");
         }
-        Module1.bkb((global::std.dz*)v);
-        Module1.ye(v, 1U, 12U);
+        Module1.tidy((global::std.dz*)v);
+        Module1.deallocate(v, 1U, 12U);
         Assert.Equal(live, Module1.live);
     }
 
@@ -93,19 +93,19 @@ public unsafe class ModuleTests {
         int* v = vector(2U, 4U);
         int begin = v[0], end = v[1], cap = v[2];
         int it;
-        Module1.bhv((global::std.dq*)v, (global::std.q*)&it);
+        Module1.begin((global::std.dq*)v, (global::std.q*)&it);
         Assert.Equal(begin, it);
-        Module1.bhu((global::std.dq*)v, (global::std.r*)&it);
+        Module1.end((global::std.dq*)v, (global::std.r*)&it);
         Assert.Equal(end, it);
-        Module1.cwa((global::std.dq*)t, (global::std.dq*)v);
+        Module1.move_assign((global::std.dq*)t, (global::std.dq*)v);
         Assert.Equal(new[] { begin, end, cap, 0, 0, 0 }, new[] { t[0], t[1], t[2], v[0], v[1], v[2] });
         Assert.Equal(live + 3, Module1.live);
-        Module1.cwa((global::std.dq*)t, (global::std.dq*)t);
+        Module1.move_assign((global::std.dq*)t, (global::std.dq*)t);
         Assert.Equal(new[] { begin, end, cap }, new[] { t[0], t[1], t[2] });
-        Module1.bhx((global::std.dq*)t);
-        Module1.bhx((global::std.dq*)v);
-        Module1.ye(t, 1U, 12U);
-        Module1.ye(v, 1U, 12U);
+        Module1.destroy((global::std.dq*)t);
+        Module1.destroy((global::std.dq*)v);
+        Module1.deallocate(t, 1U, 12U);
+        Module1.deallocate(v, 1U, 12U);
         Assert.Equal(live, Module1.live);
     }
 
@@ -143,7 +143,7 @@ public unsafe class ModuleTests {
         for (int i = 0; i < 4; i++) {
             Module1.bor((global::std.dn*)(mem + 24 * i), true, 0U);
         }
-        Module1.ye(mem, 4U, 24U);
+        Module1.deallocate(mem, 4U, 24U);
         Assert.Equal(live, Module1.live);
     }
 
@@ -175,7 +175,7 @@ public unsafe class ModuleTests {
         for (int i = 0; i < 3; i++) {
             Module1.avt((global::pj.CodecInfo*)(p + 52 * i), 0);
         }
-        Module1.ye(p, 3U, 52U);
+        Module1.deallocate(p, 3U, 52U);
         Assert.Equal(live, Module1.live);
     }
 
@@ -196,8 +196,8 @@ public unsafe class ModuleTests {
             Module1.avt((global::pj.CodecInfo*)(p + 52 * i), 0);
             Module1.avt((global::pj.CodecInfo*)(val + 52 * i), 0);
         }
-        Module1.ye(p, 2U, 52U);
-        Module1.ye(val, 2U, 52U);
+        Module1.deallocate(p, 2U, 52U);
+        Module1.deallocate(val, 2U, 52U);
         Assert.Equal(live, Module1.live);
     }
 
@@ -254,8 +254,8 @@ public unsafe class ModuleTests {
         Assert.Equal(live + 4, Module1.live);
         Module1.bjo((global::std.ft*)m);
         Module1.bjo((global::std.ft*)copy);
-        Module1.ye(m, 1U, 8U);
-        Module1.ye(copy, 1U, 8U);
+        Module1.deallocate(m, 1U, 8U);
+        Module1.deallocate(copy, 1U, 8U);
         Assert.Equal(live, Module1.live);
     }
 
@@ -263,8 +263,8 @@ public unsafe class ModuleTests {
     public void ReleasingAnEmptyVectorFreesNothing() {
         int live = Module1.live;
         int* v = stackalloc int[] { 0, 0, 0 };
-        Module1.bkt((global::std.el*)v);
-        Module1.bnz((global::std.ds*)v);
+        Module1.tidy((global::std.el*)v);
+        Module1.tidy((global::std.ds*)v);
         Assert.Equal(live, Module1.live);
     }
 }
