@@ -5,7 +5,7 @@ using System;
 unsafe static class Program {
     // a string with the given chars: inline while they fit in 15, else on the heap
     static global::std.dn* str(global::std.dn* s, string text) {
-        Module1.bor(s, false, 0U);
+        Module1.tidy(s, false, 0U);
         if (text.Length >= 16) {
             *(int*)s = (int)Module1.@new((uint)text.Length + 1U);
             *((int*)s + 5) = text.Length;
@@ -73,10 +73,10 @@ unsafe static class Program {
         global::std.dn* a = newstr("sip:alice@example.com");
         global::std.dn* b = newstr("sip:bob");
         global::std.dn* c = newstr("");
-        Console.WriteLine($"compare \"{text(a)}\" with \"{text(b)}\": {Module1.bos(chars(a), (uint)*((int*)a + 4), chars(b), (uint)*((int*)b + 4))}");
-        Module1.bia(b, a);
+        Console.WriteLine($"compare \"{text(a)}\" with \"{text(b)}\": {Module1.compare(chars(a), (uint)*((int*)a + 4), chars(b), (uint)*((int*)b + 4))}");
+        Module1.assign(b, a);
         Console.WriteLine($"assign a to b: b = \"{text(b)}\" (capacity {*((int*)b + 5)})");
-        Module1.cwb(c, a);
+        Module1.move_assign(c, a);
         Console.WriteLine($"move a to c: c = \"{text(c)}\", a = \"{text(a)}\"");
         byte at = (byte)'@';
         byte* found = Module1.brr((byte*)chars(c), (byte*)chars(c) + *((int*)c + 4), &at);
@@ -129,7 +129,7 @@ unsafe static class Program {
         Module1.deallocate(copy, 1U, 8U);
         Module1.deallocate(v, 1U, 12U);
         foreach (nint s in new[] { (nint)a, (nint)b, (nint)c }) {
-            Module1.bor((global::std.dn*)s, true, 0U);
+            Module1.tidy((global::std.dn*)s, true, 0U);
             Module1.deallocate((void*)s, 1U, 24U);
         }
         Console.WriteLine($"live blocks: {Module1.live}");

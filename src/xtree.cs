@@ -1,7 +1,7 @@
 unsafe partial class Module1 {
     internal static unsafe void cbb(global::std.ev* t, uint _Flags) {
-        bor((global::std.dn*)((nint)t + 24L), true, 0U);
-        bor((global::std.dn*)t, true, 0U);
+        tidy((global::std.dn*)((nint)t + 24L), true, 0U);
+        tidy((global::std.dn*)t, true, 0U);
     }
 
     internal static unsafe void bbs(global::std.di* t) {
@@ -42,10 +42,10 @@ unsafe partial class Module1 {
         *((int*)ptr + 1) = (int)_Wherenode;
         *((sbyte*)ptr + 12) = *((sbyte*)_Rootnode + 12);
         *((sbyte*)ptr + 13) = 0;
-        bor((global::std.dn*)((nint)ptr + 16L), false, 0U);
-        bia((global::std.dn*)((nint)ptr + 16L), (global::std.dn*)((nint)_Rootnode + 16L));
-        bor((global::std.dn*)((nint)ptr + 40L), false, 0U);
-        bia((global::std.dn*)((nint)ptr + 40L), (global::std.dn*)((nint)_Rootnode + 40L));
+        tidy((global::std.dn*)((nint)ptr + 16L), false, 0U);
+        assign((global::std.dn*)((nint)ptr + 16L), (global::std.dn*)((nint)_Rootnode + 16L));
+        tidy((global::std.dn*)((nint)ptr + 40L), false, 0U);
+        assign((global::std.dn*)((nint)ptr + 40L), (global::std.dn*)((nint)_Rootnode + 40L));
         *(int*)ptr = (int)bqz(t, (global::std.fn*)(*(int*)_Rootnode), ptr);
         *((int*)ptr + 2) = (int)bqz(t, (global::std.fn*)(*((int*)_Rootnode + 2)), ptr);
         return ptr;

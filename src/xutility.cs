@@ -33,17 +33,17 @@ unsafe partial class Module1 {
         return t;
     }
 
-    internal static unsafe global::std.dn* bia(global::std.dn* t, global::std.dn* _Right) {
+    internal static unsafe global::std.dn* assign(global::std.dn* t, global::std.dn* _Right) {
         if (t != _Right) {
-            bov(t, _Right, 0U, uint.MaxValue);
+            assign(t, _Right, 0U, uint.MaxValue);
         }
         return t;
     }
     
-    internal static unsafe global::std.dn* cwb(global::std.dn* t, global::std.dn* _Right) {
+    internal static unsafe global::std.dn* move_assign(global::std.dn* t, global::std.dn* _Right) {
         if (t != _Right) {
-            bor(t, true, 0U);
-            box(t, _Right);
+            tidy(t, true, 0U);
+            move_from(t, _Right);
         }
         return t;
     }
@@ -361,7 +361,7 @@ unsafe partial class Module1 {
     internal static unsafe void boq(global::std.ex._Bxty* t) {
     }
 
-    internal static unsafe int bos(sbyte* _Left, uint _Left_size, sbyte* _Right, uint _Right_size) {
+    internal static unsafe int compare(sbyte* _Left, uint _Left_size, sbyte* _Right, uint _Right_size) {
         uint count = (_Left_size < _Right_size) ? _Left_size : _Right_size;
         if (count != 0U) {
             int result = 0;
@@ -387,10 +387,10 @@ unsafe partial class Module1 {
         return (_Left_size > _Right_size) ? 1 : 0;
     }
 
-    internal static unsafe void bou(global::std.dn* t, global::std.dn* _Right) {
+    internal static unsafe void swap(global::std.dn* t, global::std.dn* _Right) {
         uint num;
         if (t != _Right) {
-            bpa(t, _Right);
+            swap_storage(t, _Right);
             num = (uint)(*((int*)t + 4));
             *((int*)t + 4) = *((int*)_Right + 4);
             *((int*)_Right + 4) = (int)num;
@@ -400,7 +400,7 @@ unsafe partial class Module1 {
         }
     }
 
-    internal static unsafe void box(global::std.dn* t, global::std.dn* _Right) {
+    internal static unsafe void move_from(global::std.dn* t, global::std.dn* _Right) {
         if ((uint)(*((int*)_Right + 5)) < 16U) {
             uint num = (uint)(*((int*)_Right + 4) + 1);
             if (num != 0U) {
@@ -415,7 +415,7 @@ unsafe partial class Module1 {
         }
         *((int*)t + 4) = *((int*)_Right + 4);
         *((int*)t + 5) = *((int*)_Right + 5);
-        bor(_Right, false, 0U);
+        tidy(_Right, false, 0U);
     }
 
     internal static unsafe global::pj.SrtpCrypto* bqn(global::pj.SrtpCrypto* _First, global::pj.SrtpCrypto* _Last, global::pj.SrtpCrypto* _Dest) {
@@ -424,8 +424,8 @@ unsafe partial class Module1 {
         if (_First != _Last) {
             int num = (int)((long)_First - (long)_Dest);
             do {
-                cwb((global::std.dn*)ptr, (global::std.dn*)ptr2);
-                cwb((global::std.dn*)((nint)ptr + 24L), (global::std.dn*)((byte*)ptr + num + 24L));
+                move_assign((global::std.dn*)ptr, (global::std.dn*)ptr2);
+                move_assign((global::std.dn*)((nint)ptr + 24L), (global::std.dn*)((byte*)ptr + num + 24L));
                 *(int*)((nint)ptr + 48L) = *(int*)((nint)ptr2 + 48L);
                 ptr = (global::pj.SrtpCrypto*)((nint)ptr + 52L);
                 ptr2 = (global::pj.SrtpCrypto*)((nint)ptr2 + 52L);
@@ -442,7 +442,7 @@ unsafe partial class Module1 {
             int num = (int)((long)_First - (long)_Dest);
             do {
                 *(int*)ptr = *(int*)ptr2;
-                cwb((global::std.dn*)((nint)ptr + 4L), (global::std.dn*)((byte*)ptr + num + 4L));
+                move_assign((global::std.dn*)((nint)ptr + 4L), (global::std.dn*)((byte*)ptr + num + 4L));
                 ptr = (global::pj.SslCertName*)((nint)ptr + 28L);
                 ptr2 = (global::pj.SslCertName*)((nint)ptr2 + 28L);
             }
@@ -458,7 +458,7 @@ unsafe partial class Module1 {
             int num = (int)((long)_First - (long)_Dest);
             do {
                 *(int*)ptr = *(int*)ptr2;
-                bia((global::std.dn*)((nint)ptr + 4L), (global::std.dn*)((byte*)ptr + num + 4L));
+                assign((global::std.dn*)((nint)ptr + 4L), (global::std.dn*)((byte*)ptr + num + 4L));
                 ptr = (global::pj.SslCertName*)((nint)ptr + 28L);
                 ptr2 = (global::pj.SslCertName*)((nint)ptr2 + 28L);
             }
@@ -473,8 +473,8 @@ unsafe partial class Module1 {
         if (_First != _Last) {
             int num = (int)((long)_First - (long)_Dest);
             do {
-                cwb((global::std.dn*)ptr, (global::std.dn*)ptr2);
-                cwb((global::std.dn*)((nint)ptr + 24L), (global::std.dn*)((byte*)ptr + num + 24L));
+                move_assign((global::std.dn*)ptr, (global::std.dn*)ptr2);
+                move_assign((global::std.dn*)((nint)ptr + 24L), (global::std.dn*)((byte*)ptr + num + 24L));
                 ptr = (global::pj.CodecFmtp*)((nint)ptr + 48L);
                 ptr2 = (global::pj.CodecFmtp*)((nint)ptr2 + 48L);
             }
@@ -489,8 +489,8 @@ unsafe partial class Module1 {
         if (_First != _Last) {
             int num = (int)((long)_First - (long)_Dest);
             do {
-                bia((global::std.dn*)ptr, (global::std.dn*)ptr2);
-                bia((global::std.dn*)((nint)ptr + 24L), (global::std.dn*)((byte*)ptr + num + 24L));
+                assign((global::std.dn*)ptr, (global::std.dn*)ptr2);
+                assign((global::std.dn*)((nint)ptr + 24L), (global::std.dn*)((byte*)ptr + num + 24L));
                 ptr = (global::pj.CodecFmtp*)((nint)ptr + 48L);
                 ptr2 = (global::pj.CodecFmtp*)((nint)ptr2 + 48L);
             }
@@ -505,9 +505,9 @@ unsafe partial class Module1 {
         if (_First != _Last) {
             int num = (int)((long)_First - (long)_Dest);
             do {
-                cwb((global::std.dn*)ptr, (global::std.dn*)ptr2);
+                move_assign((global::std.dn*)ptr, (global::std.dn*)ptr2);
                 (*((byte*)ptr + 24L)) = (*((byte*)ptr + num + 24L));
-                cwb((global::std.dn*)((nint)ptr + 28L), (global::std.dn*)((nint)ptr2 + 28L));
+                move_assign((global::std.dn*)((nint)ptr + 28L), (global::std.dn*)((nint)ptr2 + 28L));
                 ptr = (global::pj.CodecInfo*)((nint)ptr + 52L);
                 ptr2 = (global::pj.CodecInfo*)((nint)ptr2 + 52L);
             }
@@ -522,7 +522,7 @@ unsafe partial class Module1 {
         if (_First != _Last) {
             int num = (int)((long)_First - (long)_Dest);
             do {
-                cwb((global::std.dn*)ptr, (global::std.dn*)ptr2);
+                move_assign((global::std.dn*)ptr, (global::std.dn*)ptr2);
                 *(int*)((nint)ptr + 24L) = *(int*)((byte*)ptr + num + 24L);
                 *(int*)((nint)ptr + 28L) = *(int*)((nint)ptr2 + 28L);
                 ptr = (global::pj.ToneDigitMapDigit*)((nint)ptr + 32L);
@@ -541,8 +541,8 @@ unsafe partial class Module1 {
             do {
                 ptr2 = (global::pj.SrtpCrypto*)((nint)ptr2 - 52L);
                 ptr = (global::pj.SrtpCrypto*)((nint)ptr - 52L);
-                cwb((global::std.dn*)ptr, (global::std.dn*)ptr2);
-                cwb((global::std.dn*)((nint)ptr + 24L), (global::std.dn*)((byte*)ptr + num + 24L));
+                move_assign((global::std.dn*)ptr, (global::std.dn*)ptr2);
+                move_assign((global::std.dn*)((nint)ptr + 24L), (global::std.dn*)((byte*)ptr + num + 24L));
                 *(int*)((nint)ptr + 48L) = *(int*)((nint)ptr2 + 48L);
             }
             while (ptr2 != _First);
@@ -559,7 +559,7 @@ unsafe partial class Module1 {
                 ptr2 = (global::pj.SslCertName*)((nint)ptr2 - 28L);
                 ptr = (global::pj.SslCertName*)((nint)ptr - 28L);
                 *(int*)ptr = *(int*)ptr2;
-                cwb((global::std.dn*)((nint)ptr + 4L), (global::std.dn*)((byte*)ptr + num + 4L));
+                move_assign((global::std.dn*)((nint)ptr + 4L), (global::std.dn*)((byte*)ptr + num + 4L));
             }
             while (ptr2 != _First);
         }
@@ -574,8 +574,8 @@ unsafe partial class Module1 {
             do {
                 ptr2 = (global::pj.CodecFmtp*)((nint)ptr2 - 48L);
                 ptr = (global::pj.CodecFmtp*)((nint)ptr - 48L);
-                cwb((global::std.dn*)ptr, (global::std.dn*)ptr2);
-                cwb((global::std.dn*)((nint)ptr + 24L), (global::std.dn*)((byte*)ptr + num + 24L));
+                move_assign((global::std.dn*)ptr, (global::std.dn*)ptr2);
+                move_assign((global::std.dn*)((nint)ptr + 24L), (global::std.dn*)((byte*)ptr + num + 24L));
             }
             while (ptr2 != _First);
         }
@@ -590,9 +590,9 @@ unsafe partial class Module1 {
             do {
                 ptr2 = (global::pj.CodecInfo*)((nint)ptr2 - 52L);
                 ptr = (global::pj.CodecInfo*)((nint)ptr - 52L);
-                cwb((global::std.dn*)ptr, (global::std.dn*)ptr2);
+                move_assign((global::std.dn*)ptr, (global::std.dn*)ptr2);
                 (*((byte*)ptr + 24L)) = (*((byte*)ptr + num + 24L));
-                cwb((global::std.dn*)((nint)ptr + 28L), (global::std.dn*)((nint)ptr2 + 28L));
+                move_assign((global::std.dn*)((nint)ptr + 28L), (global::std.dn*)((nint)ptr2 + 28L));
             }
             while (ptr2 != _First);
         }
@@ -623,7 +623,7 @@ unsafe partial class Module1 {
             do {
                 ptr2 = (global::pj.ToneDigitMapDigit*)((nint)ptr2 - 32L);
                 ptr = (global::pj.ToneDigitMapDigit*)((nint)ptr - 32L);
-                cwb((global::std.dn*)ptr, (global::std.dn*)ptr2);
+                move_assign((global::std.dn*)ptr, (global::std.dn*)ptr2);
                 *(int*)((nint)ptr + 24L) = *(int*)((byte*)ptr + num + 24L);
                 *(int*)((nint)ptr + 28L) = *(int*)((nint)ptr2 + 28L);
             }
@@ -643,9 +643,9 @@ unsafe partial class Module1 {
             global::pj.SrtpCrypto* ptr2 = (global::pj.SrtpCrypto*)((byte*)_Val + 24L);
             global::pj.SrtpCrypto* ptr3 = (global::pj.SrtpCrypto*)((byte*)_Val + 48L);
             do {
-                bia((global::std.dn*)ptr, (global::std.dn*)_Val);
+                assign((global::std.dn*)ptr, (global::std.dn*)_Val);
                 global::pj.SrtpCrypto* ptr4 = (global::pj.SrtpCrypto*)((byte*)ptr + 48L);
-                bia((global::std.dn*)((byte*)ptr4 - 24L), (global::std.dn*)ptr2);
+                assign((global::std.dn*)((byte*)ptr4 - 24L), (global::std.dn*)ptr2);
                 (*((int*)ptr4)) = (*((int*)ptr3));
                 ptr = (global::pj.SrtpCrypto*)((nint)ptr + 52L);
             }
@@ -659,7 +659,7 @@ unsafe partial class Module1 {
             global::pj.SslCertName* ptr2 = (global::pj.SslCertName*)((byte*)_Val + 4L);
             do {
                 *(int*)ptr = *(int*)_Val;
-                bia((global::std.dn*)((nint)ptr + 4L), (global::std.dn*)ptr2);
+                assign((global::std.dn*)((nint)ptr + 4L), (global::std.dn*)ptr2);
                 ptr = (global::pj.SslCertName*)((nint)ptr + 28L);
             }
             while (ptr != _Last);
@@ -671,8 +671,8 @@ unsafe partial class Module1 {
         if (_First != _Last) {
             global::pj.CodecFmtp* ptr2 = (global::pj.CodecFmtp*)((byte*)_Val + 24L);
             do {
-                bia((global::std.dn*)ptr, (global::std.dn*)_Val);
-                bia((global::std.dn*)((nint)ptr + 24L), (global::std.dn*)ptr2);
+                assign((global::std.dn*)ptr, (global::std.dn*)_Val);
+                assign((global::std.dn*)((nint)ptr + 24L), (global::std.dn*)ptr2);
                 ptr = (global::pj.CodecFmtp*)((nint)ptr + 48L);
             }
             while (ptr != _Last);
@@ -685,10 +685,10 @@ unsafe partial class Module1 {
             global::pj.CodecInfo* ptr2 = (global::pj.CodecInfo*)((nint)_Val + 24L);
             global::pj.CodecInfo* ptr3 = (global::pj.CodecInfo*)((nint)_Val + 28L);
             do {
-                bia((global::std.dn*)ptr, (global::std.dn*)_Val);
+                assign((global::std.dn*)ptr, (global::std.dn*)_Val);
                 global::pj.CodecInfo* ptr4 = (global::pj.CodecInfo*)((nint)ptr + 28L);
                 ((*((byte*)ptr4 - 4L))) = (*((byte*)ptr2));
-                bia((global::std.dn*)((nint)ptr4), (global::std.dn*)ptr3);
+                assign((global::std.dn*)((nint)ptr4), (global::std.dn*)ptr3);
                 ptr = (global::pj.CodecInfo*)((nint)ptr + 52L);
             }
             while (ptr != _Last);
@@ -715,7 +715,7 @@ unsafe partial class Module1 {
             global::pj.ToneDigitMapDigit* ptr2 = (global::pj.ToneDigitMapDigit*)((byte*)_Val + 24L);
             global::pj.ToneDigitMapDigit* ptr3 = (global::pj.ToneDigitMapDigit*)((nint)_Val + 28L);
             do {
-                bia((global::std.dn*)ptr, (global::std.dn*)_Val);
+                assign((global::std.dn*)ptr, (global::std.dn*)_Val);
                 *(int*)((nint)ptr + 28L - 4L) = *(int*)ptr2;
                 *(int*)((nint)ptr + 28L) = *(int*)ptr3;
                 ptr = (global::pj.ToneDigitMapDigit*)((nint)ptr + 32L);

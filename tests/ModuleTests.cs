@@ -4,7 +4,7 @@ public unsafe class ModuleTests {
     // lays out a string as the module does: chars inline while they fit in 15, else on the heap
     static global::std.dn* str(void* at, string text) {
         global::std.dn* s = (global::std.dn*)at;
-        Module1.bor(s, false, 0U);
+        Module1.tidy(s, false, 0U);
         if (text.Length >= 16) {
             *(int*)s = (int)Module1.@new((uint)text.Length + 1U);
             *((int*)s + 5) = text.Length;
@@ -117,31 +117,31 @@ public unsafe class ModuleTests {
         global::std.dn* b = str(mem + 24, "bob");
         global::std.dn* c = str(mem + 48, "");
         global::std.dn* d = str(mem + 72, "sip:carol@example.com");
-        Module1.bia(c, b);
+        Module1.assign(c, b);
         Assert.Equal("bob", text(c));
-        Module1.bia(c, a);
+        Module1.assign(c, a);
         Assert.Equal("sip:alice@example.com", text(c));
         Assert.Equal(31, *((int*)c + 5));
-        Module1.bia(c, c);
+        Module1.assign(c, c);
         Assert.Equal("sip:alice@example.com", text(c));
-        Module1.cwb(d, b);
+        Module1.move_assign(d, b);
         Assert.Equal(new[] { "bob", "" }, new[] { text(d), text(b) });
         int heap = *(int*)a;
-        Module1.cwb(d, a);
+        Module1.move_assign(d, a);
         Assert.Equal(new[] { "sip:alice@example.com", "" }, new[] { text(d), text(a) });
         Assert.Equal(heap, *(int*)d);
         Assert.Equal(15, *((int*)a + 5));
-        Module1.cwb(d, d);
+        Module1.move_assign(d, d);
         Assert.Equal("sip:alice@example.com", text(d));
         str(b, "bob");
-        Module1.bou(b, d);
+        Module1.swap(b, d);
         Assert.Equal(new[] { "sip:alice@example.com", "bob" }, new[] { text(b), text(d) });
-        Assert.Equal(-1, Module1.bos(chars(b), 9U, chars(b), 21U));
-        Assert.Equal(1, Module1.bos(chars(b), 21U, chars(b), 9U));
-        Assert.Equal(1, Module1.bos(chars(b), 3U, chars(d), 3U));
-        Assert.Equal(0, Module1.bos(chars(b), 21U, chars(c), 21U));
+        Assert.Equal(-1, Module1.compare(chars(b), 9U, chars(b), 21U));
+        Assert.Equal(1, Module1.compare(chars(b), 21U, chars(b), 9U));
+        Assert.Equal(1, Module1.compare(chars(b), 3U, chars(d), 3U));
+        Assert.Equal(0, Module1.compare(chars(b), 21U, chars(c), 21U));
         for (int i = 0; i < 4; i++) {
-            Module1.bor((global::std.dn*)(mem + 24 * i), true, 0U);
+            Module1.tidy((global::std.dn*)(mem + 24 * i), true, 0U);
         }
         Module1.deallocate(mem, 4U, 24U);
         Assert.Equal(live, Module1.live);
