@@ -79,7 +79,7 @@ unsafe static class Program {
         Module1.move_assign(c, a);
         Console.WriteLine($"move a to c: c = \"{text(c)}\", a = \"{text(a)}\"");
         byte at = (byte)'@';
-        byte* found = Module1.brr((byte*)chars(c), (byte*)chars(c) + *((int*)c + 4), &at);
+        byte* found = Module1.find((byte*)chars(c), (byte*)chars(c) + *((int*)c + 4), &at);
         Console.WriteLine($"find '@' in c: index {found - (byte*)chars(c)}");
 
         // a vector of three CodecInfo records, the last one empty: open a slot at the front, then fill it
@@ -90,9 +90,9 @@ unsafe static class Program {
         codec((global::pj.CodecInfo*)((byte*)first + 104), "", 0, "");
         *(int*)v = (int)first;
         *((int*)v + 1) = *((int*)v + 2) = (int)first + 156;
-        Module1.brd(first, (global::pj.CodecInfo*)((byte*)first + 104), (global::pj.CodecInfo*)((byte*)first + 156));
+        Module1.move_backward(first, (global::pj.CodecInfo*)((byte*)first + 104), (global::pj.CodecInfo*)((byte*)first + 156));
         global::pj.CodecInfo* val = codec((global::pj.CodecInfo*)Module1.@new(52U), "G722/16000", 3, "G.722");
-        Module1.bwj(first, (global::pj.CodecInfo*)((byte*)first + 52), val);
+        Module1.fill(first, (global::pj.CodecInfo*)((byte*)first + 52), val);
         for (int i = 0; i < 3; i++) {
             byte* r = (byte*)first + 52 * i;
             Console.WriteLine($"codec {i}: {text((global::std.dn*)r)} priority {r[24]} \"{text((global::std.dn*)(r + 28))}\"");

@@ -7,7 +7,7 @@ unsafe partial class Module1 {
         tidy((global::std.ea*)t);
     }
 
-    internal static unsafe global::pj.CallMediaInfo* cca(global::pj.CallMediaInfo* _First, global::pj.CallMediaInfo* _Last, global::pj.CallMediaInfo* _Dest, global::std.fo* _Al, global::std._General_ptr_iterator_tag _Tag1, global::std._Any_tag _Tag2) {
-        return bza(_First, _Last, _Dest);
+    internal static unsafe global::pj.CallMediaInfo* uninitialized_move(global::pj.CallMediaInfo* _First, global::pj.CallMediaInfo* _Last, global::pj.CallMediaInfo* _Dest, global::std.fo* _Al, global::std._General_ptr_iterator_tag _Tag1, global::std._Any_tag _Tag2) {
+        return copy(_First, _Last, _Dest);
     }
 }

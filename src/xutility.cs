@@ -418,7 +418,7 @@ unsafe partial class Module1 {
         tidy(_Right, false, 0U);
     }
 
-    internal static unsafe global::pj.SrtpCrypto* bqn(global::pj.SrtpCrypto* _First, global::pj.SrtpCrypto* _Last, global::pj.SrtpCrypto* _Dest) {
+    internal static unsafe global::pj.SrtpCrypto* move(global::pj.SrtpCrypto* _First, global::pj.SrtpCrypto* _Last, global::pj.SrtpCrypto* _Dest) {
         global::pj.SrtpCrypto* ptr = _Dest;
         global::pj.SrtpCrypto* ptr2 = _First;
         if (_First != _Last) {
@@ -435,7 +435,7 @@ unsafe partial class Module1 {
         return ptr;
     }
 
-    internal static unsafe global::pj.SslCertName* bqo(global::pj.SslCertName* _First, global::pj.SslCertName* _Last, global::pj.SslCertName* _Dest) {
+    internal static unsafe global::pj.SslCertName* move(global::pj.SslCertName* _First, global::pj.SslCertName* _Last, global::pj.SslCertName* _Dest) {
         global::pj.SslCertName* ptr = _Dest;
         global::pj.SslCertName* ptr2 = _First;
         if (_First != _Last) {
@@ -451,7 +451,7 @@ unsafe partial class Module1 {
         return ptr;
     }
 
-    internal static unsafe global::pj.SslCertName* bqp(global::pj.SslCertName* _First, global::pj.SslCertName* _Last, global::pj.SslCertName* _Dest) {
+    internal static unsafe global::pj.SslCertName* copy(global::pj.SslCertName* _First, global::pj.SslCertName* _Last, global::pj.SslCertName* _Dest) {
         global::pj.SslCertName* ptr = _Dest;
         global::pj.SslCertName* ptr2 = _First;
         if (_First != _Last) {
@@ -467,7 +467,7 @@ unsafe partial class Module1 {
         return ptr;
     }
 
-    internal static unsafe global::pj.CodecFmtp* bqr(global::pj.CodecFmtp* _First, global::pj.CodecFmtp* _Last, global::pj.CodecFmtp* _Dest) {
+    internal static unsafe global::pj.CodecFmtp* move(global::pj.CodecFmtp* _First, global::pj.CodecFmtp* _Last, global::pj.CodecFmtp* _Dest) {
         global::pj.CodecFmtp* ptr = _Dest;
         global::pj.CodecFmtp* ptr2 = _First;
         if (_First != _Last) {
@@ -483,7 +483,7 @@ unsafe partial class Module1 {
         return ptr;
     }
 
-    internal static unsafe global::pj.CodecFmtp* bqs(global::pj.CodecFmtp* _First, global::pj.CodecFmtp* _Last, global::pj.CodecFmtp* _Dest) {
+    internal static unsafe global::pj.CodecFmtp* copy(global::pj.CodecFmtp* _First, global::pj.CodecFmtp* _Last, global::pj.CodecFmtp* _Dest) {
         global::pj.CodecFmtp* ptr = _Dest;
         global::pj.CodecFmtp* ptr2 = _First;
         if (_First != _Last) {
@@ -499,7 +499,7 @@ unsafe partial class Module1 {
         return ptr;
     }
 
-    internal static unsafe global::pj.CodecInfo* bqt(global::pj.CodecInfo* _First, global::pj.CodecInfo* _Last, global::pj.CodecInfo* _Dest) {
+    internal static unsafe global::pj.CodecInfo* move(global::pj.CodecInfo* _First, global::pj.CodecInfo* _Last, global::pj.CodecInfo* _Dest) {
         global::pj.CodecInfo* ptr = _Dest;
         global::pj.CodecInfo* ptr2 = _First;
         if (_First != _Last) {
@@ -516,7 +516,7 @@ unsafe partial class Module1 {
         return ptr;
     }
 
-    internal static unsafe global::pj.ToneDigitMapDigit* bqu(global::pj.ToneDigitMapDigit* _First, global::pj.ToneDigitMapDigit* _Last, global::pj.ToneDigitMapDigit* _Dest) {
+    internal static unsafe global::pj.ToneDigitMapDigit* move(global::pj.ToneDigitMapDigit* _First, global::pj.ToneDigitMapDigit* _Last, global::pj.ToneDigitMapDigit* _Dest) {
         global::pj.ToneDigitMapDigit* ptr = _Dest;
         global::pj.ToneDigitMapDigit* ptr2 = _First;
         if (_First != _Last) {
@@ -533,7 +533,7 @@ unsafe partial class Module1 {
         return ptr;
     }
 
-    internal static unsafe global::pj.SrtpCrypto* bqx(global::pj.SrtpCrypto* _First, global::pj.SrtpCrypto* _Last, global::pj.SrtpCrypto* _Dest) {
+    internal static unsafe global::pj.SrtpCrypto* move_backward(global::pj.SrtpCrypto* _First, global::pj.SrtpCrypto* _Last, global::pj.SrtpCrypto* _Dest) {
         global::pj.SrtpCrypto* ptr = _Dest;
         global::pj.SrtpCrypto* ptr2 = _Last;
         if (_First != _Last) {
@@ -550,7 +550,7 @@ unsafe partial class Module1 {
         return ptr;
     }
 
-    internal static unsafe global::pj.SslCertName* bra(global::pj.SslCertName* _First, global::pj.SslCertName* _Last, global::pj.SslCertName* _Dest) {
+    internal static unsafe global::pj.SslCertName* move_backward(global::pj.SslCertName* _First, global::pj.SslCertName* _Last, global::pj.SslCertName* _Dest) {
         global::pj.SslCertName* ptr = _Dest;
         global::pj.SslCertName* ptr2 = _Last;
         if (_First != _Last) {
@@ -566,7 +566,7 @@ unsafe partial class Module1 {
         return ptr;
     }
 
-    internal static unsafe global::pj.CodecFmtp* brc(global::pj.CodecFmtp* _First, global::pj.CodecFmtp* _Last, global::pj.CodecFmtp* _Dest) {
+    internal static unsafe global::pj.CodecFmtp* move_backward(global::pj.CodecFmtp* _First, global::pj.CodecFmtp* _Last, global::pj.CodecFmtp* _Dest) {
         global::pj.CodecFmtp* ptr = _Dest;
         global::pj.CodecFmtp* ptr2 = _Last;
         if (_First != _Last) {
@@ -582,7 +582,7 @@ unsafe partial class Module1 {
         return ptr;
     }
 
-    internal static unsafe global::pj.CodecInfo* brd(global::pj.CodecInfo* _First, global::pj.CodecInfo* _Last, global::pj.CodecInfo* _Dest) {
+    internal static unsafe global::pj.CodecInfo* move_backward(global::pj.CodecInfo* _First, global::pj.CodecInfo* _Last, global::pj.CodecInfo* _Dest) {
         global::pj.CodecInfo* ptr = _Dest;
         global::pj.CodecInfo* ptr2 = _Last;
         if (_First != _Last) {
@@ -599,7 +599,7 @@ unsafe partial class Module1 {
         return ptr;
     }
 
-    internal static unsafe global::pj.VideoMedia* bre(global::pj.VideoMedia* _First, global::pj.VideoMedia* _Last, global::pj.VideoMedia* _Dest) {
+    internal static unsafe global::pj.VideoMedia* move_backward(global::pj.VideoMedia* _First, global::pj.VideoMedia* _Last, global::pj.VideoMedia* _Dest) {
         global::pj.VideoMedia* ptr = _Dest;
         global::pj.VideoMedia* ptr2 = _Last;
         if (_First != _Last) {
@@ -615,7 +615,7 @@ unsafe partial class Module1 {
         return ptr;
     }
 
-    internal static unsafe global::pj.ToneDigitMapDigit* brf(global::pj.ToneDigitMapDigit* _First, global::pj.ToneDigitMapDigit* _Last, global::pj.ToneDigitMapDigit* _Dest) {
+    internal static unsafe global::pj.ToneDigitMapDigit* move_backward(global::pj.ToneDigitMapDigit* _First, global::pj.ToneDigitMapDigit* _Last, global::pj.ToneDigitMapDigit* _Dest) {
         global::pj.ToneDigitMapDigit* ptr = _Dest;
         global::pj.ToneDigitMapDigit* ptr2 = _Last;
         if (_First != _Last) {
@@ -632,12 +632,12 @@ unsafe partial class Module1 {
         return ptr;
     }
 
-    internal static unsafe byte* brr(byte* _First, byte* _Last, byte* _Val) {
+    internal static unsafe byte* find(byte* _First, byte* _Last, byte* _Val) {
         global::std.dh tag;
-        return bxz(_First, _Last, _Val, tag);
+        return find(_First, _Last, _Val, tag);
     }
 
-    internal static unsafe void bvx(global::pj.SrtpCrypto* _First, global::pj.SrtpCrypto* _Last, global::pj.SrtpCrypto* _Val) {
+    internal static unsafe void fill(global::pj.SrtpCrypto* _First, global::pj.SrtpCrypto* _Last, global::pj.SrtpCrypto* _Val) {
         global::pj.SrtpCrypto* ptr = _First;
         if (_First != _Last) {
             global::pj.SrtpCrypto* ptr2 = (global::pj.SrtpCrypto*)((byte*)_Val + 24L);
@@ -653,7 +653,7 @@ unsafe partial class Module1 {
         }
     }
 
-    internal static unsafe void bwc(global::pj.SslCertName* _First, global::pj.SslCertName* _Last, global::pj.SslCertName* _Val) {
+    internal static unsafe void fill(global::pj.SslCertName* _First, global::pj.SslCertName* _Last, global::pj.SslCertName* _Val) {
         global::pj.SslCertName* ptr = _First;
         if (_First != _Last) {
             global::pj.SslCertName* ptr2 = (global::pj.SslCertName*)((byte*)_Val + 4L);
@@ -666,7 +666,7 @@ unsafe partial class Module1 {
         }
     }
 
-    internal static unsafe void bwh(global::pj.CodecFmtp* _First, global::pj.CodecFmtp* _Last, global::pj.CodecFmtp* _Val) {
+    internal static unsafe void fill(global::pj.CodecFmtp* _First, global::pj.CodecFmtp* _Last, global::pj.CodecFmtp* _Val) {
         global::pj.CodecFmtp* ptr = _First;
         if (_First != _Last) {
             global::pj.CodecFmtp* ptr2 = (global::pj.CodecFmtp*)((byte*)_Val + 24L);
@@ -679,7 +679,7 @@ unsafe partial class Module1 {
         }
     }
 
-    internal static unsafe void bwj(global::pj.CodecInfo* _First, global::pj.CodecInfo* _Last, global::pj.CodecInfo* _Val) {
+    internal static unsafe void fill(global::pj.CodecInfo* _First, global::pj.CodecInfo* _Last, global::pj.CodecInfo* _Val) {
         global::pj.CodecInfo* ptr = _First;
         if (_First != _Last) {
             global::pj.CodecInfo* ptr2 = (global::pj.CodecInfo*)((nint)_Val + 24L);
@@ -695,7 +695,7 @@ unsafe partial class Module1 {
         }
     }
 
-    internal static unsafe void bwm(global::pj.VideoMedia* _First, global::pj.VideoMedia* _Last, global::pj.VideoMedia* _Val) {
+    internal static unsafe void fill(global::pj.VideoMedia* _First, global::pj.VideoMedia* _Last, global::pj.VideoMedia* _Val) {
         if (_First != _Last) {
             global::pj.VideoMedia* ptr = (global::pj.VideoMedia*)((nint)_Val + 4L);
             global::pj.VideoMedia* ptr2 = (global::pj.VideoMedia*)((nint)_Val + 8L);
@@ -709,7 +709,7 @@ unsafe partial class Module1 {
         }
     }
 
-    internal static unsafe void bwp(global::pj.ToneDigitMapDigit* _First, global::pj.ToneDigitMapDigit* _Last, global::pj.ToneDigitMapDigit* _Val) {
+    internal static unsafe void fill(global::pj.ToneDigitMapDigit* _First, global::pj.ToneDigitMapDigit* _Last, global::pj.ToneDigitMapDigit* _Val) {
         global::pj.ToneDigitMapDigit* ptr = _First;
         if (_First != _Last) {
             global::pj.ToneDigitMapDigit* ptr2 = (global::pj.ToneDigitMapDigit*)((byte*)_Val + 24L);
@@ -724,7 +724,7 @@ unsafe partial class Module1 {
         }
     }
 
-    internal static unsafe byte* bxz(byte* _First, byte* _Last, byte* _Val, global::std.dh tag) {
+    internal static unsafe byte* find(byte* _First, byte* _Last, byte* _Val, global::std.dh tag) {
         byte b = (byte)(*(sbyte*)_Val);
         bool flag = (b > byte.MaxValue);
         if (flag) {
@@ -738,31 +738,31 @@ unsafe partial class Module1 {
         return ptr;
     }
 
-    internal static unsafe global::pj.CallMediaInfo* bza(global::pj.CallMediaInfo* _First, global::pj.CallMediaInfo* _Last, global::pj.CallMediaInfo* _Dest) {
+    internal static unsafe global::pj.CallMediaInfo* copy(global::pj.CallMediaInfo* _First, global::pj.CallMediaInfo* _Last, global::pj.CallMediaInfo* _Dest) {
         uint num = (uint)((long)_Last - (long)_First);
         memmove(_Dest, _First, num);
         return (global::pj.CallMediaInfo*)((byte*)_Dest + num);
     }
 
-    internal static unsafe global::pj.CallMediaInfo* bzb(global::pj.CallMediaInfo* _First, global::pj.CallMediaInfo* _Last, global::pj.CallMediaInfo* _Dest, global::std.fo* _Al) {
+    internal static unsafe global::pj.CallMediaInfo* uninitialized_move(global::pj.CallMediaInfo* _First, global::pj.CallMediaInfo* _Last, global::pj.CallMediaInfo* _Dest, global::std.fo* _Al) {
         global::std._General_ptr_iterator_tag argForLocalConstructor0;
         global::std._Any_tag argForLocalConstructor1;
-        return cca(_First, _Last, _Dest, _Al, argForLocalConstructor0, argForLocalConstructor1);
+        return uninitialized_move(_First, _Last, _Dest, _Al, argForLocalConstructor0, argForLocalConstructor1);
     }
 
-    internal static unsafe global::pj.Buddy** bzf(global::pj.Buddy** _First, global::pj.Buddy** _Last, global::pj.Buddy** _Dest) {
+    internal static unsafe global::pj.Buddy** copy(global::pj.Buddy** _First, global::pj.Buddy** _Last, global::pj.Buddy** _Dest) {
         uint num = (uint)((long)_Last - (long)_First);
         memmove(_Dest, _First, num);
         return (global::pj.Buddy**)((byte*)_Dest + num);
     }
 
-    internal static unsafe global::pj.CodecInfo** bzk(global::pj.CodecInfo** _First, global::pj.CodecInfo** _Last, global::pj.CodecInfo** _Dest) {
+    internal static unsafe global::pj.CodecInfo** copy(global::pj.CodecInfo** _First, global::pj.CodecInfo** _Last, global::pj.CodecInfo** _Dest) {
         uint num = (uint)((long)_Last - (long)_First);
         memmove(_Dest, _First, num);
         return (global::pj.CodecInfo**)((byte*)_Dest + num);
     }
 
-    internal static unsafe global::pj.VideoDevInfo** bzl(global::pj.VideoDevInfo** _First, global::pj.VideoDevInfo** _Last, global::pj.VideoDevInfo** _Dest) {
+    internal static unsafe global::pj.VideoDevInfo** copy(global::pj.VideoDevInfo** _First, global::pj.VideoDevInfo** _Last, global::pj.VideoDevInfo** _Dest) {
         uint num = (uint)((long)_Last - (long)_First);
         memmove(_Dest, _First, num);
         return (global::pj.VideoDevInfo**)((byte*)_Dest + num);

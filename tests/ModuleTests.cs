@@ -151,9 +151,9 @@ public unsafe class ModuleTests {
     public void FindGivesTheFirstMatchOrTheEnd() {
         byte* p = stackalloc byte[] { (byte)'a', (byte)'@', (byte)'b', (byte)'@' };
         byte at = (byte)'@', none = (byte)'#';
-        Assert.Equal((nint)(p + 1), (nint)Module1.brr(p, p + 4, &at));
-        Assert.Equal((nint)(p + 4), (nint)Module1.brr(p, p + 4, &none));
-        Assert.Equal((nint)p, (nint)Module1.brr(p, p, &at));
+        Assert.Equal((nint)(p + 1), (nint)Module1.find(p, p + 4, &at));
+        Assert.Equal((nint)(p + 4), (nint)Module1.find(p, p + 4, &none));
+        Assert.Equal((nint)p, (nint)Module1.find(p, p, &at));
     }
 
     [Fact]
@@ -161,16 +161,16 @@ public unsafe class ModuleTests {
         int live = Module1.live;
         byte* p = codecs("PCMU/8000", "G.711 u-law", "opus/48000", "Opus, for speech and music", "", "");
         var first = (global::pj.CodecInfo*)p;
-        Assert.Equal((nint)(p + 52), (nint)Module1.brd(first, (global::pj.CodecInfo*)(p + 104), (global::pj.CodecInfo*)(p + 156)));
+        Assert.Equal((nint)(p + 52), (nint)Module1.move_backward(first, (global::pj.CodecInfo*)(p + 104), (global::pj.CodecInfo*)(p + 156)));
         Assert.Equal(new[] { "", "PCMU/8000", "G.711 u-law", "opus/48000", "Opus, for speech and music" },
             new[] { text(p), text(p + 52), text(p + 80), text(p + 104), text(p + 132) });
         Assert.Equal(new byte[] { 0, 1 }, new[] { p[76], p[128] });
-        Assert.Equal((nint)(p + 104), (nint)Module1.bqt((global::pj.CodecInfo*)(p + 52), (global::pj.CodecInfo*)(p + 156), first));
+        Assert.Equal((nint)(p + 104), (nint)Module1.move((global::pj.CodecInfo*)(p + 52), (global::pj.CodecInfo*)(p + 156), first));
         Assert.Equal(new[] { "PCMU/8000", "G.711 u-law", "opus/48000", "Opus, for speech and music" },
             new[] { text(p), text(p + 28), text(p + 52), text(p + 80) });
         Assert.Equal(new byte[] { 0, 1 }, new[] { p[24], p[76] });
-        Assert.Equal((nint)p, (nint)Module1.bqt(first, first, first));
-        Assert.Equal((nint)(p + 52), (nint)Module1.brd(first, first, (global::pj.CodecInfo*)(p + 52)));
+        Assert.Equal((nint)p, (nint)Module1.move(first, first, first));
+        Assert.Equal((nint)(p + 52), (nint)Module1.move_backward(first, first, (global::pj.CodecInfo*)(p + 52)));
         Assert.Equal("PCMU/8000", text(p));
         for (int i = 0; i < 3; i++) {
             Module1.avt((global::pj.CodecInfo*)(p + 52 * i), 0);
@@ -184,9 +184,9 @@ public unsafe class ModuleTests {
         int live = Module1.live;
         byte* p = codecs("PCMU/8000", "G.711 u-law", "opus/48000", "Opus");
         byte* val = codecs("a", "b", "G722/16000", "G.722, wideband at 16 kHz");
-        Module1.bwj((global::pj.CodecInfo*)p, (global::pj.CodecInfo*)p, (global::pj.CodecInfo*)(val + 52));
+        Module1.fill((global::pj.CodecInfo*)p, (global::pj.CodecInfo*)p, (global::pj.CodecInfo*)(val + 52));
         Assert.Equal("PCMU/8000", text(p));
-        Module1.bwj((global::pj.CodecInfo*)p, (global::pj.CodecInfo*)(p + 104), (global::pj.CodecInfo*)(val + 52));
+        Module1.fill((global::pj.CodecInfo*)p, (global::pj.CodecInfo*)(p + 104), (global::pj.CodecInfo*)(val + 52));
         for (int i = 0; i < 3; i++) {
             byte* r = (i < 2) ? p + 52 * i : val + 52;
             Assert.Equal(new[] { "G722/16000", "G.722, wideband at 16 kHz" }, new[] { text(r), text(r + 28) });
@@ -205,7 +205,7 @@ public unsafe class ModuleTests {
     public void PlainRangesCopyToDest() {
         int* src = stackalloc int[] { 11, 22, 33 };
         int* dst = stackalloc int[3];
-        Assert.Equal((nint)(dst + 3), (nint)Module1.bzf((global::pj.Buddy**)src, (global::pj.Buddy**)(src + 3), (global::pj.Buddy**)dst));
+        Assert.Equal((nint)(dst + 3), (nint)Module1.copy((global::pj.Buddy**)src, (global::pj.Buddy**)(src + 3), (global::pj.Buddy**)dst));
         Assert.Equal(new[] { 11, 22, 33 }, new[] { dst[0], dst[1], dst[2] });
         byte* media = stackalloc byte[64];
         byte* to = stackalloc byte[64];
@@ -213,9 +213,9 @@ public unsafe class ModuleTests {
             media[i] = (byte)i;
         }
         var first = (global::pj.CallMediaInfo*)media;
-        Assert.Equal((nint)(to + 64), (nint)Module1.bzb(first, first + 2, (global::pj.CallMediaInfo*)to, null));
+        Assert.Equal((nint)(to + 64), (nint)Module1.uninitialized_move(first, first + 2, (global::pj.CallMediaInfo*)to, null));
         Assert.Equal(new System.Span<byte>(media, 64).ToArray(), new System.Span<byte>(to, 64).ToArray());
-        Assert.Equal((nint)to, (nint)Module1.bzb(first, first, (global::pj.CallMediaInfo*)to, null));
+        Assert.Equal((nint)to, (nint)Module1.uninitialized_move(first, first, (global::pj.CallMediaInfo*)to, null));
     }
 
     [Fact]
