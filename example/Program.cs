@@ -97,7 +97,7 @@ unsafe static class Program {
             byte* r = (byte*)first + 52 * i;
             Console.WriteLine($"codec {i}: {text((global::std.dn*)r)} priority {r[24]} \"{text((global::std.dn*)(r + 28))}\"");
         }
-        Module1.avt(val, 0);
+        Module1.destroy(val, 0);
         Module1.deallocate(val, 1U, 52U);
         Module1.tidy(v);
 
@@ -115,16 +115,16 @@ unsafe static class Program {
         *((int*)head + 2) = (int)right;
         *((int*)m + 1) = 3;
         global::std.di* copy = map();
-        Module1.bjt(copy, m);
+        Module1.assign(copy, m);
         System.Text.StringBuilder sb = new System.Text.StringBuilder();
         inorder((global::std.fn*)(*((int*)(*(int*)copy) + 1)), sb);
         Console.WriteLine($"copy of the map: {sb}({*((int*)copy + 1)} entries)");
 
         // release everything
-        Module1.bbs(m);
-        Module1.bbs(copy);
-        Module1.bjo((global::std.ft*)m);
-        Module1.bjo((global::std.ft*)copy);
+        Module1.clear(m);
+        Module1.clear(copy);
+        Module1.free_node((global::std.ft*)m);
+        Module1.free_node((global::std.ft*)copy);
         Module1.deallocate(m, 1U, 8U);
         Module1.deallocate(copy, 1U, 8U);
         Module1.deallocate(v, 1U, 12U);

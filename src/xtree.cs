@@ -1,21 +1,21 @@
 unsafe partial class Module1 {
-    internal static unsafe void cbb(global::std.ev* t, uint _Flags) {
+    internal static unsafe void destroy(global::std.ev* t, uint _Flags) {
         tidy((global::std.dn*)((nint)t + 24L), true, 0U);
         tidy((global::std.dn*)t, true, 0U);
     }
 
-    internal static unsafe void bbs(global::std.di* t) {
+    internal static unsafe void clear(global::std.di* t) {
         int head = *(int*)t;
-        bjs(t, (global::std.fn*)(*((int*)head + 1)));
+        erase(t, (global::std.fn*)(*((int*)head + 1)));
         *(int*)head = head;
         *((int*)head + 1) = head;
         *((int*)head + 2) = head;
         *((int*)t + 1) = 0;
     }
 
-    internal static unsafe void bqz(global::std.di* t, global::std.di* _Right, global::std.di._Copy_tag _Tag) {
+    internal static unsafe void copy(global::std.di* t, global::std.di* _Right, global::std.di._Copy_tag _Tag) {
         int head = *(int*)t;
-        global::std.fn* root = bqz(t, (global::std.fn*)(*((int*)(*(int*)_Right) + 1)), (global::std.fn*)head);
+        global::std.fn* root = copy_nodes(t, (global::std.fn*)(*((int*)(*(int*)_Right) + 1)), (global::std.fn*)head);
         *((int*)head + 1) = (int)root;
         *((int*)t + 1) = *((int*)_Right + 1);
         global::std.fn* ptr = root;
@@ -33,7 +33,7 @@ unsafe partial class Module1 {
     }
 
     // copies the subtree at _Rootnode of another map under _Wherenode of t; returns its root, or t's head when empty
-    internal static unsafe global::std.fn* bqz(global::std.di* t, global::std.fn* _Rootnode, global::std.fn* _Wherenode) {
+    internal static unsafe global::std.fn* copy_nodes(global::std.di* t, global::std.fn* _Rootnode, global::std.fn* _Wherenode) {
         int head = *(int*)t;
         if (*((sbyte*)_Rootnode + 13) != 0) {
             return (global::std.fn*)head;
@@ -46,8 +46,8 @@ unsafe partial class Module1 {
         assign((global::std.dn*)((nint)ptr + 16L), (global::std.dn*)((nint)_Rootnode + 16L));
         tidy((global::std.dn*)((nint)ptr + 40L), false, 0U);
         assign((global::std.dn*)((nint)ptr + 40L), (global::std.dn*)((nint)_Rootnode + 40L));
-        *(int*)ptr = (int)bqz(t, (global::std.fn*)(*(int*)_Rootnode), ptr);
-        *((int*)ptr + 2) = (int)bqz(t, (global::std.fn*)(*((int*)_Rootnode + 2)), ptr);
+        *(int*)ptr = (int)copy_nodes(t, (global::std.fn*)(*(int*)_Rootnode), ptr);
+        *((int*)ptr + 2) = (int)copy_nodes(t, (global::std.fn*)(*((int*)_Rootnode + 2)), ptr);
         return ptr;
     }
 }

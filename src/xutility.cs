@@ -48,7 +48,7 @@ unsafe partial class Module1 {
         return t;
     }
 
-    internal static unsafe void bid(global::std.ew* t) {
+    internal static unsafe void destroy(global::std.ew* t) {
     }
 
     internal static unsafe void tidy(global::std.er* t) {
@@ -68,7 +68,7 @@ unsafe partial class Module1 {
             void* ptr2 = (void*)num;
             if (ptr2 != ptr) {
                 do {
-                    aqs((global::pj.RtcpFbCap*)ptr2);
+                    destroy((global::pj.RtcpFbCap*)ptr2);
                     ptr2 = (void*)((nint)ptr2 + 76L);
                 }
                 while (ptr2 != ptr);
@@ -88,7 +88,7 @@ unsafe partial class Module1 {
             void* ptr2 = (void*)num;
             if (ptr2 != ptr) {
                 do {
-                    awo((global::pj.SrtpCrypto*)ptr2, 0);
+                    destroy((global::pj.SrtpCrypto*)ptr2, 0);
                     ptr2 = (void*)((nint)ptr2 + 52L);
                 }
                 while (ptr2 != ptr);
@@ -111,17 +111,17 @@ unsafe partial class Module1 {
         }
     }
 
-    internal static unsafe void bjo(global::std.ft* t) {
+    internal static unsafe void free_node(global::std.ft* t) {
         deallocate((void*)(*(int*)t), 1U, 64U);
     }
 
-    internal static unsafe void bjs(global::std.di* t, global::std.fn* _Rootnode) {
+    internal static unsafe void erase(global::std.di* t, global::std.fn* _Rootnode) {
         global::std.fn* next;
         if (*((sbyte*)_Rootnode + 13) == 0) {
             do {
-                bjs(t, (global::std.fn*)(*((int*)_Rootnode + 2)));
+                erase(t, (global::std.fn*)(*((int*)_Rootnode + 2)));
                 next = (global::std.fn*)(*(int*)_Rootnode);
-                cbb((global::std.ev*)((nint)_Rootnode + 16L), 0U);
+                destroy((global::std.ev*)((nint)_Rootnode + 16L), 0U);
                 deallocate(_Rootnode, 1U, 64U);
                 _Rootnode = next;
             }
@@ -129,11 +129,11 @@ unsafe partial class Module1 {
         }
     }
     
-    internal static unsafe global::std.di* bjt(global::std.di* t, global::std.di* _Right) {
+    internal static unsafe global::std.di* assign(global::std.di* t, global::std.di* _Right) {
         if (t != _Right) {
             global::std.di._Copy_tag x;
-            bbs(t);
-            bqz(t, _Right, x);
+            clear(t);
+            copy(t, _Right, x);
         }
         return t;
     }
@@ -145,7 +145,7 @@ unsafe partial class Module1 {
             void* ptr2 = (void*)num;
             if (ptr2 != ptr) {
                 do {
-                    aey((global::pj.SipMultipartPart*)ptr2);
+                    destroy((global::pj.SipMultipartPart*)ptr2);
                     ptr2 = (void*)((nint)ptr2 + 184L);
                 }
                 while (ptr2 != ptr);
@@ -165,7 +165,7 @@ unsafe partial class Module1 {
             void* ptr2 = (void*)num;
             if (ptr2 != ptr) {
                 do {
-                    avg((global::pj.SipHeader*)ptr2, 0);
+                    destroy((global::pj.SipHeader*)ptr2, 0);
                     ptr2 = (void*)((nint)ptr2 + 88L);
                 }
                 while (ptr2 != ptr);
@@ -185,7 +185,7 @@ unsafe partial class Module1 {
             void* ptr2 = (void*)num;
             if (ptr2 != ptr) {
                 do {
-                    avu((global::pj.CodecFmtp*)ptr2, 0);
+                    destroy((global::pj.CodecFmtp*)ptr2, 0);
                     ptr2 = (void*)((nint)ptr2 + 48L);
                 }
                 while (ptr2 != ptr);
@@ -205,7 +205,7 @@ unsafe partial class Module1 {
             void* ptr2 = (void*)num;
             if (ptr2 != ptr) {
                 do {
-                    avt((global::pj.CodecInfo*)ptr2, 0);
+                    destroy((global::pj.CodecInfo*)ptr2, 0);
                     ptr2 = (void*)((nint)ptr2 + 52L);
                 }
                 while (ptr2 != ptr);
@@ -235,7 +235,7 @@ unsafe partial class Module1 {
             void* ptr2 = (void*)num;
             if (ptr2 != ptr) {
                 do {
-                    cqr((global::pj.VideoDevInfo*)ptr2);
+                    destroy((global::pj.VideoDevInfo*)ptr2);
                     ptr2 = (void*)((nint)ptr2 + 72L);
                 }
                 while (ptr2 != ptr);
@@ -265,7 +265,7 @@ unsafe partial class Module1 {
             void* ptr2 = (void*)num;
             if (ptr2 != ptr) {
                 do {
-                    ckl((global::pj.AudioDevInfo*)ptr2);
+                    destroy((global::pj.AudioDevInfo*)ptr2);
                     ptr2 = (void*)((nint)ptr2 + 84L);
                 }
                 while (ptr2 != ptr);
@@ -358,7 +358,7 @@ unsafe partial class Module1 {
         }
     }
 
-    internal static unsafe void boq(global::std.ex._Bxty* t) {
+    internal static unsafe void destroy(global::std.ex._Bxty* t) {
     }
 
     internal static unsafe int compare(sbyte* _Left, uint _Left_size, sbyte* _Right, uint _Right_size) {

@@ -173,7 +173,7 @@ public unsafe class ModuleTests {
         Assert.Equal((nint)(p + 52), (nint)Module1.move_backward(first, first, (global::pj.CodecInfo*)(p + 52)));
         Assert.Equal("PCMU/8000", text(p));
         for (int i = 0; i < 3; i++) {
-            Module1.avt((global::pj.CodecInfo*)(p + 52 * i), 0);
+            Module1.destroy((global::pj.CodecInfo*)(p + 52 * i), 0);
         }
         Module1.deallocate(p, 3U, 52U);
         Assert.Equal(live, Module1.live);
@@ -193,8 +193,8 @@ public unsafe class ModuleTests {
             Assert.Equal(1, r[24]);
         }
         for (int i = 0; i < 2; i++) {
-            Module1.avt((global::pj.CodecInfo*)(p + 52 * i), 0);
-            Module1.avt((global::pj.CodecInfo*)(val + 52 * i), 0);
+            Module1.destroy((global::pj.CodecInfo*)(p + 52 * i), 0);
+            Module1.destroy((global::pj.CodecInfo*)(val + 52 * i), 0);
         }
         Module1.deallocate(p, 2U, 52U);
         Module1.deallocate(val, 2U, 52U);
@@ -234,9 +234,9 @@ public unsafe class ModuleTests {
         *((int*)head + 2) = (int)right;
         m[1] = 3;
         int* copy = map();
-        Module1.bjt((global::std.di*)copy, (global::std.di*)copy);
+        Module1.assign((global::std.di*)copy, (global::std.di*)copy);
         Assert.Equal(0, copy[1]);
-        Module1.bjt((global::std.di*)copy, (global::std.di*)m);
+        Module1.assign((global::std.di*)copy, (global::std.di*)m);
         int* h = (int*)copy[0];
         int* r = (int*)h[1];
         Assert.Equal(3, copy[1]);
@@ -246,14 +246,14 @@ public unsafe class ModuleTests {
             new[] { text(r + 4), text(r + 10), text((int*)r[0] + 4), text((int*)r[0] + 10), text((int*)r[2] + 4), text((int*)r[2] + 10) });
         Assert.Equal(new byte[] { 1, 0, 0 }, new[] { *((byte*)r + 12), *((byte*)r[0] + 12), *((byte*)r[2] + 12) });
         Assert.Equal(live + 12, Module1.live);
-        Module1.bjt((global::std.di*)copy, (global::std.di*)m);
+        Module1.assign((global::std.di*)copy, (global::std.di*)m);
         Assert.Equal(live + 12, Module1.live);
-        Module1.bbs((global::std.di*)copy);
+        Module1.clear((global::std.di*)copy);
         Assert.Equal(new[] { 0, (int)h, (int)h, (int)h }, new[] { copy[1], h[0], h[1], h[2] });
-        Module1.bjs((global::std.di*)m, (global::std.fn*)root);
+        Module1.erase((global::std.di*)m, (global::std.fn*)root);
         Assert.Equal(live + 4, Module1.live);
-        Module1.bjo((global::std.ft*)m);
-        Module1.bjo((global::std.ft*)copy);
+        Module1.free_node((global::std.ft*)m);
+        Module1.free_node((global::std.ft*)copy);
         Module1.deallocate(m, 1U, 8U);
         Module1.deallocate(copy, 1U, 8U);
         Assert.Equal(live, Module1.live);
