@@ -1,5 +1,5 @@
 unsafe partial class Module1 {
-    internal static unsafe void tidy(global::std.dn* t, bool _Built, uint _Newsize) {
+    internal static unsafe void tidy(global::std.basic_string* t, bool _Built, uint _Newsize) {
         if (_Built && (uint)(*((int*)t + 5)) >= 16U) {
             delete((void*)(*(int*)t), (uint)(*((int*)t + 5)) + 1U);
         }
@@ -8,7 +8,7 @@ unsafe partial class Module1 {
         *((sbyte*)t + _Newsize) = 0;
     }
 
-    internal static unsafe global::std.dn* assign(global::std.dn* t, global::std.dn* _Right, uint _Roff, uint _Count) {
+    internal static unsafe global::std.basic_string* assign(global::std.basic_string* t, global::std.basic_string* _Right, uint _Roff, uint _Count) {
         uint num = (uint)(*((int*)_Right + 4)) - _Roff;
         if (_Count < num) {
             num = _Count;
@@ -30,7 +30,7 @@ unsafe partial class Module1 {
         return t;
     }
 
-    internal static unsafe void swap_storage(global::std.dn* t, global::std.dn* _Right) {
+    internal static unsafe void swap_storage(global::std.basic_string* t, global::std.basic_string* _Right) {
         for (int i = 0; i < 4; i++) {
             int num = *((int*)t + i);
             *((int*)t + i) = *((int*)_Right + i);

@@ -1,26 +1,26 @@
 using System.Runtime.CompilerServices;
 
 unsafe partial class Module1 {
-    internal static unsafe global::std.r* end(global::std.dq* t, global::std.r* x) {
+    internal static unsafe global::std.r* end(global::std.vector_Buddy_ptr* t, global::std.r* x) {
         *(int*)x = *((int*)t + 1);
         return x;
     }
 
-    internal static unsafe global::std.q* begin(global::std.dq* t, global::std.q* x) {
+    internal static unsafe global::std.q* begin(global::std.vector_Buddy_ptr* t, global::std.q* x) {
         *(int*)x = *(int*)t;
         return x;
     }
 
-    internal static unsafe global::std.r* begin(global::std.dq* t, global::std.r* x) {
+    internal static unsafe global::std.r* begin(global::std.vector_Buddy_ptr* t, global::std.r* x) {
         *(int*)x = *(int*)t;
         return x;
     }
 
-    internal static unsafe void destroy(global::std.dq* t) {
+    internal static unsafe void destroy(global::std.vector_Buddy_ptr* t) {
         tidy(t);
     }
 
-    internal static unsafe global::std.dq* move_assign(global::std.dq* t, global::std.dq* _Right) {
+    internal static unsafe global::std.vector_Buddy_ptr* move_assign(global::std.vector_Buddy_ptr* t, global::std.vector_Buddy_ptr* _Right) {
         if (t != _Right) {
             tidy(t);
             *(int*)t = *(int*)_Right;
@@ -33,14 +33,14 @@ unsafe partial class Module1 {
         return t;
     }
 
-    internal static unsafe global::std.dn* assign(global::std.dn* t, global::std.dn* _Right) {
+    internal static unsafe global::std.basic_string* assign(global::std.basic_string* t, global::std.basic_string* _Right) {
         if (t != _Right) {
             assign(t, _Right, 0U, uint.MaxValue);
         }
         return t;
     }
     
-    internal static unsafe global::std.dn* move_assign(global::std.dn* t, global::std.dn* _Right) {
+    internal static unsafe global::std.basic_string* move_assign(global::std.basic_string* t, global::std.basic_string* _Right) {
         if (t != _Right) {
             tidy(t, true, 0U);
             move_from(t, _Right);
@@ -61,7 +61,7 @@ unsafe partial class Module1 {
         }
     }
 
-    internal static unsafe void tidy(global::std.es* t) {
+    internal static unsafe void tidy(global::std.vector_RtcpFbCap* t) {
         uint num = (uint)*(int*)t;
         if (num != 0U) {
             void* ptr = (void*)(*((int*)t + 1));
@@ -81,7 +81,7 @@ unsafe partial class Module1 {
         }
     }
 
-    internal static unsafe void tidy(global::std.dy* t) {
+    internal static unsafe void tidy(global::std.vector_SrtpCrypto* t) {
         uint num = (uint)*(int*)t;
         if (num != 0U) {
             void* ptr = (void*)(*((int*)t + 1));
@@ -115,13 +115,13 @@ unsafe partial class Module1 {
         deallocate((void*)(*(int*)t), 1U, 64U);
     }
 
-    internal static unsafe void erase(global::std.di* t, global::std.fn* _Rootnode) {
-        global::std.fn* next;
+    internal static unsafe void erase(global::std.map* t, global::std.map_node* _Rootnode) {
+        global::std.map_node* next;
         if (*((sbyte*)_Rootnode + 13) == 0) {
             do {
-                erase(t, (global::std.fn*)(*((int*)_Rootnode + 2)));
-                next = (global::std.fn*)(*(int*)_Rootnode);
-                destroy((global::std.ev*)((nint)_Rootnode + 16L), 0U);
+                erase(t, (global::std.map_node*)(*((int*)_Rootnode + 2)));
+                next = (global::std.map_node*)(*(int*)_Rootnode);
+                destroy((global::std.pair*)((nint)_Rootnode + 16L), 0U);
                 deallocate(_Rootnode, 1U, 64U);
                 _Rootnode = next;
             }
@@ -129,16 +129,16 @@ unsafe partial class Module1 {
         }
     }
     
-    internal static unsafe global::std.di* assign(global::std.di* t, global::std.di* _Right) {
+    internal static unsafe global::std.map* assign(global::std.map* t, global::std.map* _Right) {
         if (t != _Right) {
-            global::std.di._Copy_tag x;
+            global::std.map._Copy_tag x;
             clear(t);
             copy(t, _Right, x);
         }
         return t;
     }
 
-    internal static unsafe void tidy(global::std.dz* t) {
+    internal static unsafe void tidy(global::std.vector_SipMultipartPart* t) {
         uint num = (uint)*(int*)t;
         if (num != 0U) {
             void* ptr = (void*)(*((int*)t + 1));
@@ -158,7 +158,7 @@ unsafe partial class Module1 {
         }
     }
 
-    internal static unsafe void tidy(global::std.dw* t) {
+    internal static unsafe void tidy(global::std.vector_SipHeader* t) {
         uint num = (uint)*(int*)t;
         if (num != 0U) {
             void* ptr = (void*)(*((int*)t + 1));
@@ -178,7 +178,7 @@ unsafe partial class Module1 {
         }
     }
 
-    internal static unsafe void tidy(global::std.eo* t) {
+    internal static unsafe void tidy(global::std.vector_CodecFmtp* t) {
         uint num = (uint)*(int*)t;
         if (num != 0U) {
             void* ptr = (void*)(*((int*)t + 1));
@@ -198,7 +198,7 @@ unsafe partial class Module1 {
         }
     }
 
-    internal static unsafe void tidy(global::std.el* t) {
+    internal static unsafe void tidy(global::std.vector_CodecInfo* t) {
         uint num = (uint)*(int*)t;
         if (num != 0U) {
             void* ptr = (void*)(*((int*)t + 1));
@@ -228,7 +228,7 @@ unsafe partial class Module1 {
         }
     }
     
-    internal static unsafe void tidy(global::std.en* t) {
+    internal static unsafe void tidy(global::std.vector_VideoDevInfo* t) {
         uint num = (uint)*(int*)t;
         if (num != 0U) {
             void* ptr = (void*)(*((int*)t + 1));
@@ -258,7 +258,7 @@ unsafe partial class Module1 {
         }
     }
 
-    internal static unsafe void tidy(global::std.ej* t) {
+    internal static unsafe void tidy(global::std.vector_AudioDevInfo* t) {
         uint num = (uint)*(int*)t;
         if (num != 0U) {
             void* ptr = (void*)(*((int*)t + 1));
@@ -358,7 +358,7 @@ unsafe partial class Module1 {
         }
     }
 
-    internal static unsafe void destroy(global::std.ex._Bxty* t) {
+    internal static unsafe void destroy(global::std.string_storage._Bxty* t) {
     }
 
     internal static unsafe int compare(sbyte* _Left, uint _Left_size, sbyte* _Right, uint _Right_size) {
@@ -387,7 +387,7 @@ unsafe partial class Module1 {
         return (_Left_size > _Right_size) ? 1 : 0;
     }
 
-    internal static unsafe void swap(global::std.dn* t, global::std.dn* _Right) {
+    internal static unsafe void swap(global::std.basic_string* t, global::std.basic_string* _Right) {
         uint num;
         if (t != _Right) {
             swap_storage(t, _Right);
@@ -400,7 +400,7 @@ unsafe partial class Module1 {
         }
     }
 
-    internal static unsafe void move_from(global::std.dn* t, global::std.dn* _Right) {
+    internal static unsafe void move_from(global::std.basic_string* t, global::std.basic_string* _Right) {
         if ((uint)(*((int*)_Right + 5)) < 16U) {
             uint num = (uint)(*((int*)_Right + 4) + 1);
             if (num != 0U) {
@@ -424,8 +424,8 @@ unsafe partial class Module1 {
         if (_First != _Last) {
             int num = (int)((long)_First - (long)_Dest);
             do {
-                move_assign((global::std.dn*)ptr, (global::std.dn*)ptr2);
-                move_assign((global::std.dn*)((nint)ptr + 24L), (global::std.dn*)((byte*)ptr + num + 24L));
+                move_assign((global::std.basic_string*)ptr, (global::std.basic_string*)ptr2);
+                move_assign((global::std.basic_string*)((nint)ptr + 24L), (global::std.basic_string*)((byte*)ptr + num + 24L));
                 *(int*)((nint)ptr + 48L) = *(int*)((nint)ptr2 + 48L);
                 ptr = (global::pj.SrtpCrypto*)((nint)ptr + 52L);
                 ptr2 = (global::pj.SrtpCrypto*)((nint)ptr2 + 52L);
@@ -442,7 +442,7 @@ unsafe partial class Module1 {
             int num = (int)((long)_First - (long)_Dest);
             do {
                 *(int*)ptr = *(int*)ptr2;
-                move_assign((global::std.dn*)((nint)ptr + 4L), (global::std.dn*)((byte*)ptr + num + 4L));
+                move_assign((global::std.basic_string*)((nint)ptr + 4L), (global::std.basic_string*)((byte*)ptr + num + 4L));
                 ptr = (global::pj.SslCertName*)((nint)ptr + 28L);
                 ptr2 = (global::pj.SslCertName*)((nint)ptr2 + 28L);
             }
@@ -458,7 +458,7 @@ unsafe partial class Module1 {
             int num = (int)((long)_First - (long)_Dest);
             do {
                 *(int*)ptr = *(int*)ptr2;
-                assign((global::std.dn*)((nint)ptr + 4L), (global::std.dn*)((byte*)ptr + num + 4L));
+                assign((global::std.basic_string*)((nint)ptr + 4L), (global::std.basic_string*)((byte*)ptr + num + 4L));
                 ptr = (global::pj.SslCertName*)((nint)ptr + 28L);
                 ptr2 = (global::pj.SslCertName*)((nint)ptr2 + 28L);
             }
@@ -473,8 +473,8 @@ unsafe partial class Module1 {
         if (_First != _Last) {
             int num = (int)((long)_First - (long)_Dest);
             do {
-                move_assign((global::std.dn*)ptr, (global::std.dn*)ptr2);
-                move_assign((global::std.dn*)((nint)ptr + 24L), (global::std.dn*)((byte*)ptr + num + 24L));
+                move_assign((global::std.basic_string*)ptr, (global::std.basic_string*)ptr2);
+                move_assign((global::std.basic_string*)((nint)ptr + 24L), (global::std.basic_string*)((byte*)ptr + num + 24L));
                 ptr = (global::pj.CodecFmtp*)((nint)ptr + 48L);
                 ptr2 = (global::pj.CodecFmtp*)((nint)ptr2 + 48L);
             }
@@ -489,8 +489,8 @@ unsafe partial class Module1 {
         if (_First != _Last) {
             int num = (int)((long)_First - (long)_Dest);
             do {
-                assign((global::std.dn*)ptr, (global::std.dn*)ptr2);
-                assign((global::std.dn*)((nint)ptr + 24L), (global::std.dn*)((byte*)ptr + num + 24L));
+                assign((global::std.basic_string*)ptr, (global::std.basic_string*)ptr2);
+                assign((global::std.basic_string*)((nint)ptr + 24L), (global::std.basic_string*)((byte*)ptr + num + 24L));
                 ptr = (global::pj.CodecFmtp*)((nint)ptr + 48L);
                 ptr2 = (global::pj.CodecFmtp*)((nint)ptr2 + 48L);
             }
@@ -505,9 +505,9 @@ unsafe partial class Module1 {
         if (_First != _Last) {
             int num = (int)((long)_First - (long)_Dest);
             do {
-                move_assign((global::std.dn*)ptr, (global::std.dn*)ptr2);
+                move_assign((global::std.basic_string*)ptr, (global::std.basic_string*)ptr2);
                 (*((byte*)ptr + 24L)) = (*((byte*)ptr + num + 24L));
-                move_assign((global::std.dn*)((nint)ptr + 28L), (global::std.dn*)((nint)ptr2 + 28L));
+                move_assign((global::std.basic_string*)((nint)ptr + 28L), (global::std.basic_string*)((nint)ptr2 + 28L));
                 ptr = (global::pj.CodecInfo*)((nint)ptr + 52L);
                 ptr2 = (global::pj.CodecInfo*)((nint)ptr2 + 52L);
             }
@@ -522,7 +522,7 @@ unsafe partial class Module1 {
         if (_First != _Last) {
             int num = (int)((long)_First - (long)_Dest);
             do {
-                move_assign((global::std.dn*)ptr, (global::std.dn*)ptr2);
+                move_assign((global::std.basic_string*)ptr, (global::std.basic_string*)ptr2);
                 *(int*)((nint)ptr + 24L) = *(int*)((byte*)ptr + num + 24L);
                 *(int*)((nint)ptr + 28L) = *(int*)((nint)ptr2 + 28L);
                 ptr = (global::pj.ToneDigitMapDigit*)((nint)ptr + 32L);
@@ -541,8 +541,8 @@ unsafe partial class Module1 {
             do {
                 ptr2 = (global::pj.SrtpCrypto*)((nint)ptr2 - 52L);
                 ptr = (global::pj.SrtpCrypto*)((nint)ptr - 52L);
-                move_assign((global::std.dn*)ptr, (global::std.dn*)ptr2);
-                move_assign((global::std.dn*)((nint)ptr + 24L), (global::std.dn*)((byte*)ptr + num + 24L));
+                move_assign((global::std.basic_string*)ptr, (global::std.basic_string*)ptr2);
+                move_assign((global::std.basic_string*)((nint)ptr + 24L), (global::std.basic_string*)((byte*)ptr + num + 24L));
                 *(int*)((nint)ptr + 48L) = *(int*)((nint)ptr2 + 48L);
             }
             while (ptr2 != _First);
@@ -559,7 +559,7 @@ unsafe partial class Module1 {
                 ptr2 = (global::pj.SslCertName*)((nint)ptr2 - 28L);
                 ptr = (global::pj.SslCertName*)((nint)ptr - 28L);
                 *(int*)ptr = *(int*)ptr2;
-                move_assign((global::std.dn*)((nint)ptr + 4L), (global::std.dn*)((byte*)ptr + num + 4L));
+                move_assign((global::std.basic_string*)((nint)ptr + 4L), (global::std.basic_string*)((byte*)ptr + num + 4L));
             }
             while (ptr2 != _First);
         }
@@ -574,8 +574,8 @@ unsafe partial class Module1 {
             do {
                 ptr2 = (global::pj.CodecFmtp*)((nint)ptr2 - 48L);
                 ptr = (global::pj.CodecFmtp*)((nint)ptr - 48L);
-                move_assign((global::std.dn*)ptr, (global::std.dn*)ptr2);
-                move_assign((global::std.dn*)((nint)ptr + 24L), (global::std.dn*)((byte*)ptr + num + 24L));
+                move_assign((global::std.basic_string*)ptr, (global::std.basic_string*)ptr2);
+                move_assign((global::std.basic_string*)((nint)ptr + 24L), (global::std.basic_string*)((byte*)ptr + num + 24L));
             }
             while (ptr2 != _First);
         }
@@ -590,9 +590,9 @@ unsafe partial class Module1 {
             do {
                 ptr2 = (global::pj.CodecInfo*)((nint)ptr2 - 52L);
                 ptr = (global::pj.CodecInfo*)((nint)ptr - 52L);
-                move_assign((global::std.dn*)ptr, (global::std.dn*)ptr2);
+                move_assign((global::std.basic_string*)ptr, (global::std.basic_string*)ptr2);
                 (*((byte*)ptr + 24L)) = (*((byte*)ptr + num + 24L));
-                move_assign((global::std.dn*)((nint)ptr + 28L), (global::std.dn*)((nint)ptr2 + 28L));
+                move_assign((global::std.basic_string*)((nint)ptr + 28L), (global::std.basic_string*)((nint)ptr2 + 28L));
             }
             while (ptr2 != _First);
         }
@@ -623,7 +623,7 @@ unsafe partial class Module1 {
             do {
                 ptr2 = (global::pj.ToneDigitMapDigit*)((nint)ptr2 - 32L);
                 ptr = (global::pj.ToneDigitMapDigit*)((nint)ptr - 32L);
-                move_assign((global::std.dn*)ptr, (global::std.dn*)ptr2);
+                move_assign((global::std.basic_string*)ptr, (global::std.basic_string*)ptr2);
                 *(int*)((nint)ptr + 24L) = *(int*)((byte*)ptr + num + 24L);
                 *(int*)((nint)ptr + 28L) = *(int*)((nint)ptr2 + 28L);
             }
@@ -643,9 +643,9 @@ unsafe partial class Module1 {
             global::pj.SrtpCrypto* ptr2 = (global::pj.SrtpCrypto*)((byte*)_Val + 24L);
             global::pj.SrtpCrypto* ptr3 = (global::pj.SrtpCrypto*)((byte*)_Val + 48L);
             do {
-                assign((global::std.dn*)ptr, (global::std.dn*)_Val);
+                assign((global::std.basic_string*)ptr, (global::std.basic_string*)_Val);
                 global::pj.SrtpCrypto* ptr4 = (global::pj.SrtpCrypto*)((byte*)ptr + 48L);
-                assign((global::std.dn*)((byte*)ptr4 - 24L), (global::std.dn*)ptr2);
+                assign((global::std.basic_string*)((byte*)ptr4 - 24L), (global::std.basic_string*)ptr2);
                 (*((int*)ptr4)) = (*((int*)ptr3));
                 ptr = (global::pj.SrtpCrypto*)((nint)ptr + 52L);
             }
@@ -659,7 +659,7 @@ unsafe partial class Module1 {
             global::pj.SslCertName* ptr2 = (global::pj.SslCertName*)((byte*)_Val + 4L);
             do {
                 *(int*)ptr = *(int*)_Val;
-                assign((global::std.dn*)((nint)ptr + 4L), (global::std.dn*)ptr2);
+                assign((global::std.basic_string*)((nint)ptr + 4L), (global::std.basic_string*)ptr2);
                 ptr = (global::pj.SslCertName*)((nint)ptr + 28L);
             }
             while (ptr != _Last);
@@ -671,8 +671,8 @@ unsafe partial class Module1 {
         if (_First != _Last) {
             global::pj.CodecFmtp* ptr2 = (global::pj.CodecFmtp*)((byte*)_Val + 24L);
             do {
-                assign((global::std.dn*)ptr, (global::std.dn*)_Val);
-                assign((global::std.dn*)((nint)ptr + 24L), (global::std.dn*)ptr2);
+                assign((global::std.basic_string*)ptr, (global::std.basic_string*)_Val);
+                assign((global::std.basic_string*)((nint)ptr + 24L), (global::std.basic_string*)ptr2);
                 ptr = (global::pj.CodecFmtp*)((nint)ptr + 48L);
             }
             while (ptr != _Last);
@@ -685,10 +685,10 @@ unsafe partial class Module1 {
             global::pj.CodecInfo* ptr2 = (global::pj.CodecInfo*)((nint)_Val + 24L);
             global::pj.CodecInfo* ptr3 = (global::pj.CodecInfo*)((nint)_Val + 28L);
             do {
-                assign((global::std.dn*)ptr, (global::std.dn*)_Val);
+                assign((global::std.basic_string*)ptr, (global::std.basic_string*)_Val);
                 global::pj.CodecInfo* ptr4 = (global::pj.CodecInfo*)((nint)ptr + 28L);
                 ((*((byte*)ptr4 - 4L))) = (*((byte*)ptr2));
-                assign((global::std.dn*)((nint)ptr4), (global::std.dn*)ptr3);
+                assign((global::std.basic_string*)((nint)ptr4), (global::std.basic_string*)ptr3);
                 ptr = (global::pj.CodecInfo*)((nint)ptr + 52L);
             }
             while (ptr != _Last);
@@ -715,7 +715,7 @@ unsafe partial class Module1 {
             global::pj.ToneDigitMapDigit* ptr2 = (global::pj.ToneDigitMapDigit*)((byte*)_Val + 24L);
             global::pj.ToneDigitMapDigit* ptr3 = (global::pj.ToneDigitMapDigit*)((nint)_Val + 28L);
             do {
-                assign((global::std.dn*)ptr, (global::std.dn*)_Val);
+                assign((global::std.basic_string*)ptr, (global::std.basic_string*)_Val);
                 *(int*)((nint)ptr + 28L - 4L) = *(int*)ptr2;
                 *(int*)((nint)ptr + 28L) = *(int*)ptr3;
                 ptr = (global::pj.ToneDigitMapDigit*)((nint)ptr + 32L);
@@ -744,7 +744,7 @@ unsafe partial class Module1 {
         return (global::pj.CallMediaInfo*)((byte*)_Dest + num);
     }
 
-    internal static unsafe global::pj.CallMediaInfo* uninitialized_move(global::pj.CallMediaInfo* _First, global::pj.CallMediaInfo* _Last, global::pj.CallMediaInfo* _Dest, global::std.fo* _Al) {
+    internal static unsafe global::pj.CallMediaInfo* uninitialized_move(global::pj.CallMediaInfo* _First, global::pj.CallMediaInfo* _Last, global::pj.CallMediaInfo* _Dest, global::std.allocator* _Al) {
         global::std._General_ptr_iterator_tag argForLocalConstructor0;
         global::std._Any_tag argForLocalConstructor1;
         return uninitialized_move(_First, _Last, _Dest, _Al, argForLocalConstructor0, argForLocalConstructor1);

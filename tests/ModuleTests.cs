@@ -2,8 +2,8 @@ using Xunit;
 
 public unsafe class ModuleTests {
     // lays out a string as the module does: chars inline while they fit in 15, else on the heap
-    static global::std.dn* str(void* at, string text) {
-        global::std.dn* s = (global::std.dn*)at;
+    static global::std.basic_string* str(void* at, string text) {
+        global::std.basic_string* s = (global::std.basic_string*)at;
         Module1.tidy(s, false, 0U);
         if (text.Length >= 16) {
             *(int*)s = (int)Module1.@new((uint)text.Length + 1U);
@@ -16,9 +16,9 @@ public unsafe class ModuleTests {
         return s;
     }
 
-    static sbyte* chars(global::std.dn* s) => (*((int*)s + 5) < 16) ? (sbyte*)s : (sbyte*)(*(int*)s);
+    static sbyte* chars(global::std.basic_string* s) => (*((int*)s + 5) < 16) ? (sbyte*)s : (sbyte*)(*(int*)s);
 
-    static string text(void* s) => new string(chars((global::std.dn*)s), 0, *((int*)s + 4));
+    static string text(void* s) => new string(chars((global::std.basic_string*)s), 0, *((int*)s + 4));
 
     static int* vector(uint count, uint size) {
         int* v = (int*)Module1.@new(12U);
@@ -37,8 +37,8 @@ public unsafe class ModuleTests {
         return p;
     }
 
-    static global::std.fn* node(global::std.fn* head, byte colour, byte nil, string key, string value) {
-        global::std.fn* n = (global::std.fn*)Module1.@new(64U);
+    static global::std.map_node* node(global::std.map_node* head, byte colour, byte nil, string key, string value) {
+        global::std.map_node* n = (global::std.map_node*)Module1.@new(64U);
         *(int*)n = *((int*)n + 1) = *((int*)n + 2) = (int)(head == null ? n : head);
         *((byte*)n + 12) = colour;
         *((byte*)n + 13) = nil;
@@ -81,7 +81,7 @@ public unsafe class ModuleTests {
             str(part + 36, "sdp");
             str(part + 60, "v=0 o=- 0 0 IN IP4 host");
         }
-        Module1.tidy((global::std.dz*)v);
+        Module1.tidy((global::std.vector_SipMultipartPart*)v);
         Module1.deallocate(v, 1U, 12U);
         Assert.Equal(live, Module1.live);
     }
@@ -93,17 +93,17 @@ public unsafe class ModuleTests {
         int* v = vector(2U, 4U);
         int begin = v[0], end = v[1], cap = v[2];
         int it;
-        Module1.begin((global::std.dq*)v, (global::std.q*)&it);
+        Module1.begin((global::std.vector_Buddy_ptr*)v, (global::std.q*)&it);
         Assert.Equal(begin, it);
-        Module1.end((global::std.dq*)v, (global::std.r*)&it);
+        Module1.end((global::std.vector_Buddy_ptr*)v, (global::std.r*)&it);
         Assert.Equal(end, it);
-        Module1.move_assign((global::std.dq*)t, (global::std.dq*)v);
+        Module1.move_assign((global::std.vector_Buddy_ptr*)t, (global::std.vector_Buddy_ptr*)v);
         Assert.Equal(new[] { begin, end, cap, 0, 0, 0 }, new[] { t[0], t[1], t[2], v[0], v[1], v[2] });
         Assert.Equal(live + 3, Module1.live);
-        Module1.move_assign((global::std.dq*)t, (global::std.dq*)t);
+        Module1.move_assign((global::std.vector_Buddy_ptr*)t, (global::std.vector_Buddy_ptr*)t);
         Assert.Equal(new[] { begin, end, cap }, new[] { t[0], t[1], t[2] });
-        Module1.destroy((global::std.dq*)t);
-        Module1.destroy((global::std.dq*)v);
+        Module1.destroy((global::std.vector_Buddy_ptr*)t);
+        Module1.destroy((global::std.vector_Buddy_ptr*)v);
         Module1.deallocate(t, 1U, 12U);
         Module1.deallocate(v, 1U, 12U);
         Assert.Equal(live, Module1.live);
@@ -113,10 +113,10 @@ public unsafe class ModuleTests {
     public void StringsAssignMoveSwapAndCompare() {
         int live = Module1.live;
         byte* mem = (byte*)Module1.@new(24U * 4U);
-        global::std.dn* a = str(mem, "sip:alice@example.com");
-        global::std.dn* b = str(mem + 24, "bob");
-        global::std.dn* c = str(mem + 48, "");
-        global::std.dn* d = str(mem + 72, "sip:carol@example.com");
+        global::std.basic_string* a = str(mem, "sip:alice@example.com");
+        global::std.basic_string* b = str(mem + 24, "bob");
+        global::std.basic_string* c = str(mem + 48, "");
+        global::std.basic_string* d = str(mem + 72, "sip:carol@example.com");
         Module1.assign(c, b);
         Assert.Equal("bob", text(c));
         Module1.assign(c, a);
@@ -141,7 +141,7 @@ public unsafe class ModuleTests {
         Assert.Equal(1, Module1.compare(chars(b), 3U, chars(d), 3U));
         Assert.Equal(0, Module1.compare(chars(b), 21U, chars(c), 21U));
         for (int i = 0; i < 4; i++) {
-            Module1.tidy((global::std.dn*)(mem + 24 * i), true, 0U);
+            Module1.tidy((global::std.basic_string*)(mem + 24 * i), true, 0U);
         }
         Module1.deallocate(mem, 4U, 24U);
         Assert.Equal(live, Module1.live);
@@ -222,7 +222,7 @@ public unsafe class ModuleTests {
     public void MapCopyKeepsKeysValuesAndShapeAndClearingFreesAll() {
         int live = Module1.live;
         int* m = map();
-        var head = (global::std.fn*)m[0];
+        var head = (global::std.map_node*)m[0];
         int* root = (int*)node(head, 1, 0, "from", "sip:alice@example.com");
         int* left = (int*)node(head, 0, 0, "codec", "opus");
         int* right = (int*)node(head, 0, 0, "to", "bob");
@@ -234,9 +234,9 @@ public unsafe class ModuleTests {
         *((int*)head + 2) = (int)right;
         m[1] = 3;
         int* copy = map();
-        Module1.assign((global::std.di*)copy, (global::std.di*)copy);
+        Module1.assign((global::std.map*)copy, (global::std.map*)copy);
         Assert.Equal(0, copy[1]);
-        Module1.assign((global::std.di*)copy, (global::std.di*)m);
+        Module1.assign((global::std.map*)copy, (global::std.map*)m);
         int* h = (int*)copy[0];
         int* r = (int*)h[1];
         Assert.Equal(3, copy[1]);
@@ -246,11 +246,11 @@ public unsafe class ModuleTests {
             new[] { text(r + 4), text(r + 10), text((int*)r[0] + 4), text((int*)r[0] + 10), text((int*)r[2] + 4), text((int*)r[2] + 10) });
         Assert.Equal(new byte[] { 1, 0, 0 }, new[] { *((byte*)r + 12), *((byte*)r[0] + 12), *((byte*)r[2] + 12) });
         Assert.Equal(live + 12, Module1.live);
-        Module1.assign((global::std.di*)copy, (global::std.di*)m);
+        Module1.assign((global::std.map*)copy, (global::std.map*)m);
         Assert.Equal(live + 12, Module1.live);
-        Module1.clear((global::std.di*)copy);
+        Module1.clear((global::std.map*)copy);
         Assert.Equal(new[] { 0, (int)h, (int)h, (int)h }, new[] { copy[1], h[0], h[1], h[2] });
-        Module1.erase((global::std.di*)m, (global::std.fn*)root);
+        Module1.erase((global::std.map*)m, (global::std.map_node*)root);
         Assert.Equal(live + 4, Module1.live);
         Module1.free_node((global::std.ft*)m);
         Module1.free_node((global::std.ft*)copy);
@@ -263,7 +263,7 @@ public unsafe class ModuleTests {
     public void ReleasingAnEmptyVectorFreesNothing() {
         int live = Module1.live;
         int* v = stackalloc int[] { 0, 0, 0 };
-        Module1.tidy((global::std.el*)v);
+        Module1.tidy((global::std.vector_CodecInfo*)v);
         Module1.tidy((global::std.ds*)v);
         Assert.Equal(live, Module1.live);
     }
