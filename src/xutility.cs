@@ -1,19 +1,17 @@
-using System.Runtime.CompilerServices;
-
 unsafe partial class Module1 {
-    internal static unsafe global::std.r* end(global::std.vector_Buddy_ptr* t, global::std.r* x) {
-        *(int*)x = *((int*)t + 1);
-        return x;
+    internal static unsafe global::std.r* end(global::std.vector_Buddy_ptr* t, global::std.r* it) {
+        *(int*)it = *((int*)t + 1);
+        return it;
     }
 
-    internal static unsafe global::std.q* begin(global::std.vector_Buddy_ptr* t, global::std.q* x) {
-        *(int*)x = *(int*)t;
-        return x;
+    internal static unsafe global::std.q* begin(global::std.vector_Buddy_ptr* t, global::std.q* it) {
+        *(int*)it = *(int*)t;
+        return it;
     }
 
-    internal static unsafe global::std.r* begin(global::std.vector_Buddy_ptr* t, global::std.r* x) {
-        *(int*)x = *(int*)t;
-        return x;
+    internal static unsafe global::std.r* begin(global::std.vector_Buddy_ptr* t, global::std.r* it) {
+        *(int*)it = *(int*)t;
+        return it;
     }
 
     internal static unsafe void destroy(global::std.vector_Buddy_ptr* t) {
@@ -52,9 +50,9 @@ unsafe partial class Module1 {
     }
 
     internal static unsafe void tidy(global::std.er* t) {
-        uint num = (uint)*(int*)t;
-        if (num != 0U) {
-            deallocate((void*)num, (uint)((int)((uint)(*((int*)t + 2))) - (int)num >> 5), 32U);
+        uint first = (uint)*(int*)t;
+        if (first != 0U) {
+            deallocate((void*)first, (uint)(*((int*)t + 2) - (int)first >> 5), 32U);
             *(int*)t = 0;
             *((int*)t + 1) = 0;
             *((int*)t + 2) = 0;
@@ -62,19 +60,19 @@ unsafe partial class Module1 {
     }
 
     internal static unsafe void tidy(global::std.vector_RtcpFbCap* t) {
-        uint num = (uint)*(int*)t;
-        if (num != 0U) {
-            void* ptr = (void*)(*((int*)t + 1));
-            void* ptr2 = (void*)num;
-            if (ptr2 != ptr) {
+        uint first = (uint)*(int*)t;
+        if (first != 0U) {
+            void* last = (void*)(*((int*)t + 1));
+            void* it = (void*)first;
+            if (it != last) {
                 do {
-                    destroy((global::pj.RtcpFbCap*)ptr2);
-                    ptr2 = (void*)((nint)ptr2 + 76L);
+                    destroy((global::pj.RtcpFbCap*)it);
+                    it = (void*)((nint)it + 76L);
                 }
-                while (ptr2 != ptr);
+                while (it != last);
             }
-            num = (uint)*(int*)t;
-            deallocate((void*)num, (uint)((*((int*)t + 2) - (int)num) / 76), 76U);
+            first = (uint)*(int*)t;
+            deallocate((void*)first, (uint)((*((int*)t + 2) - (int)first) / 76), 76U);
             *(int*)t = 0;
             *((int*)t + 1) = 0;
             *((int*)t + 2) = 0;
@@ -82,19 +80,19 @@ unsafe partial class Module1 {
     }
 
     internal static unsafe void tidy(global::std.vector_SrtpCrypto* t) {
-        uint num = (uint)*(int*)t;
-        if (num != 0U) {
-            void* ptr = (void*)(*((int*)t + 1));
-            void* ptr2 = (void*)num;
-            if (ptr2 != ptr) {
+        uint first = (uint)*(int*)t;
+        if (first != 0U) {
+            void* last = (void*)(*((int*)t + 1));
+            void* it = (void*)first;
+            if (it != last) {
                 do {
-                    destroy((global::pj.SrtpCrypto*)ptr2, 0);
-                    ptr2 = (void*)((nint)ptr2 + 52L);
+                    destroy((global::pj.SrtpCrypto*)it, 0);
+                    it = (void*)((nint)it + 52L);
                 }
-                while (ptr2 != ptr);
+                while (it != last);
             }
-            num = (uint)*(int*)t;
-            deallocate((void*)num, (uint)((*((int*)t + 2) - (int)num) / 52), 52U);
+            first = (uint)*(int*)t;
+            deallocate((void*)first, (uint)((*((int*)t + 2) - (int)first) / 52), 52U);
             *(int*)t = 0;
             *((int*)t + 1) = 0;
             *((int*)t + 2) = 0;
@@ -102,9 +100,9 @@ unsafe partial class Module1 {
     }
 
     internal static unsafe void tidy(global::std.ea* t) {
-        uint num = (uint)*(int*)t;
-        if (num != 0U) {
-            deallocate((void*)num, (uint)((int)((uint)(*((int*)t + 2))) - (int)num >> 2), 4U);
+        uint first = (uint)*(int*)t;
+        if (first != 0U) {
+            deallocate((void*)first, (uint)(*((int*)t + 2) - (int)first >> 2), 4U);
             *(int*)t = 0;
             *((int*)t + 1) = 0;
             *((int*)t + 2) = 0;
@@ -131,27 +129,27 @@ unsafe partial class Module1 {
     
     internal static unsafe global::std.map* assign(global::std.map* t, global::std.map* _Right) {
         if (t != _Right) {
-            global::std.map._Copy_tag x;
+            global::std.map._Copy_tag tag;
             clear(t);
-            copy(t, _Right, x);
+            copy(t, _Right, tag);
         }
         return t;
     }
 
     internal static unsafe void tidy(global::std.vector_SipMultipartPart* t) {
-        uint num = (uint)*(int*)t;
-        if (num != 0U) {
-            void* ptr = (void*)(*((int*)t + 1));
-            void* ptr2 = (void*)num;
-            if (ptr2 != ptr) {
+        uint first = (uint)*(int*)t;
+        if (first != 0U) {
+            void* last = (void*)(*((int*)t + 1));
+            void* it = (void*)first;
+            if (it != last) {
                 do {
-                    destroy((global::pj.SipMultipartPart*)ptr2);
-                    ptr2 = (void*)((nint)ptr2 + 184L);
+                    destroy((global::pj.SipMultipartPart*)it);
+                    it = (void*)((nint)it + 184L);
                 }
-                while (ptr2 != ptr);
+                while (it != last);
             }
-            num = (uint)*(int*)t;
-            deallocate((void*)num, (uint)((*((int*)t + 2) - (int)num) / 184), 184U);
+            first = (uint)*(int*)t;
+            deallocate((void*)first, (uint)((*((int*)t + 2) - (int)first) / 184), 184U);
             *(int*)t = 0;
             *((int*)t + 1) = 0;
             *((int*)t + 2) = 0;
@@ -159,19 +157,19 @@ unsafe partial class Module1 {
     }
 
     internal static unsafe void tidy(global::std.vector_SipHeader* t) {
-        uint num = (uint)*(int*)t;
-        if (num != 0U) {
-            void* ptr = (void*)(*((int*)t + 1));
-            void* ptr2 = (void*)num;
-            if (ptr2 != ptr) {
+        uint first = (uint)*(int*)t;
+        if (first != 0U) {
+            void* last = (void*)(*((int*)t + 1));
+            void* it = (void*)first;
+            if (it != last) {
                 do {
-                    destroy((global::pj.SipHeader*)ptr2, 0);
-                    ptr2 = (void*)((nint)ptr2 + 88L);
+                    destroy((global::pj.SipHeader*)it, 0);
+                    it = (void*)((nint)it + 88L);
                 }
-                while (ptr2 != ptr);
+                while (it != last);
             }
-            num = (uint)*(int*)t;
-            deallocate((void*)num, (uint)((*((int*)t + 2) - (int)num) / 88), 88U);
+            first = (uint)*(int*)t;
+            deallocate((void*)first, (uint)((*((int*)t + 2) - (int)first) / 88), 88U);
             *(int*)t = 0;
             *((int*)t + 1) = 0;
             *((int*)t + 2) = 0;
@@ -179,19 +177,19 @@ unsafe partial class Module1 {
     }
 
     internal static unsafe void tidy(global::std.vector_CodecFmtp* t) {
-        uint num = (uint)*(int*)t;
-        if (num != 0U) {
-            void* ptr = (void*)(*((int*)t + 1));
-            void* ptr2 = (void*)num;
-            if (ptr2 != ptr) {
+        uint first = (uint)*(int*)t;
+        if (first != 0U) {
+            void* last = (void*)(*((int*)t + 1));
+            void* it = (void*)first;
+            if (it != last) {
                 do {
-                    destroy((global::pj.CodecFmtp*)ptr2, 0);
-                    ptr2 = (void*)((nint)ptr2 + 48L);
+                    destroy((global::pj.CodecFmtp*)it, 0);
+                    it = (void*)((nint)it + 48L);
                 }
-                while (ptr2 != ptr);
+                while (it != last);
             }
-            num = (uint)*(int*)t;
-            deallocate((void*)num, (uint)((*((int*)t + 2) - (int)num) / 48), 48U);
+            first = (uint)*(int*)t;
+            deallocate((void*)first, (uint)((*((int*)t + 2) - (int)first) / 48), 48U);
             *(int*)t = 0;
             *((int*)t + 1) = 0;
             *((int*)t + 2) = 0;
@@ -199,19 +197,19 @@ unsafe partial class Module1 {
     }
 
     internal static unsafe void tidy(global::std.vector_CodecInfo* t) {
-        uint num = (uint)*(int*)t;
-        if (num != 0U) {
-            void* ptr = (void*)(*((int*)t + 1));
-            void* ptr2 = (void*)num;
-            if (ptr2 != ptr) {
+        uint first = (uint)*(int*)t;
+        if (first != 0U) {
+            void* last = (void*)(*((int*)t + 1));
+            void* it = (void*)first;
+            if (it != last) {
                 do {
-                    destroy((global::pj.CodecInfo*)ptr2, 0);
-                    ptr2 = (void*)((nint)ptr2 + 52L);
+                    destroy((global::pj.CodecInfo*)it, 0);
+                    it = (void*)((nint)it + 52L);
                 }
-                while (ptr2 != ptr);
+                while (it != last);
             }
-            num = (uint)*(int*)t;
-            deallocate((void*)num, (uint)((*((int*)t + 2) - (int)num) / 52), 52U);
+            first = (uint)*(int*)t;
+            deallocate((void*)first, (uint)((*((int*)t + 2) - (int)first) / 52), 52U);
             *(int*)t = 0;
             *((int*)t + 1) = 0;
             *((int*)t + 2) = 0;
@@ -219,9 +217,9 @@ unsafe partial class Module1 {
     }
 
     internal static unsafe void tidy(global::std.ek* t) {
-        uint num = (uint)*(int*)t;
-        if (num != 0U) {
-            deallocate((void*)num, (uint)((int)((uint)(*((int*)t + 2))) - (int)num >> 2), 4U);
+        uint first = (uint)*(int*)t;
+        if (first != 0U) {
+            deallocate((void*)first, (uint)(*((int*)t + 2) - (int)first >> 2), 4U);
             *(int*)t = 0;
             *((int*)t + 1) = 0;
             *((int*)t + 2) = 0;
@@ -229,19 +227,19 @@ unsafe partial class Module1 {
     }
     
     internal static unsafe void tidy(global::std.vector_VideoDevInfo* t) {
-        uint num = (uint)*(int*)t;
-        if (num != 0U) {
-            void* ptr = (void*)(*((int*)t + 1));
-            void* ptr2 = (void*)num;
-            if (ptr2 != ptr) {
+        uint first = (uint)*(int*)t;
+        if (first != 0U) {
+            void* last = (void*)(*((int*)t + 1));
+            void* it = (void*)first;
+            if (it != last) {
                 do {
-                    destroy((global::pj.VideoDevInfo*)ptr2);
-                    ptr2 = (void*)((nint)ptr2 + 72L);
+                    destroy((global::pj.VideoDevInfo*)it);
+                    it = (void*)((nint)it + 72L);
                 }
-                while (ptr2 != ptr);
+                while (it != last);
             }
-            num = (uint)*(int*)t;
-            deallocate((void*)num, (uint)((*((int*)t + 2) - (int)num) / 72), 72U);
+            first = (uint)*(int*)t;
+            deallocate((void*)first, (uint)((*((int*)t + 2) - (int)first) / 72), 72U);
             *(int*)t = 0;
             *((int*)t + 1) = 0;
             *((int*)t + 2) = 0;
@@ -249,9 +247,9 @@ unsafe partial class Module1 {
     }
 
     internal static unsafe void tidy(global::std.em* t) {
-        uint num = (uint)*(int*)t;
-        if (num != 0U) {
-            deallocate((void*)num, (uint)((int)((uint)(*((int*)t + 2))) - (int)num >> 2), 4U);
+        uint first = (uint)*(int*)t;
+        if (first != 0U) {
+            deallocate((void*)first, (uint)(*((int*)t + 2) - (int)first >> 2), 4U);
             *(int*)t = 0;
             *((int*)t + 1) = 0;
             *((int*)t + 2) = 0;
@@ -259,19 +257,19 @@ unsafe partial class Module1 {
     }
 
     internal static unsafe void tidy(global::std.vector_AudioDevInfo* t) {
-        uint num = (uint)*(int*)t;
-        if (num != 0U) {
-            void* ptr = (void*)(*((int*)t + 1));
-            void* ptr2 = (void*)num;
-            if (ptr2 != ptr) {
+        uint first = (uint)*(int*)t;
+        if (first != 0U) {
+            void* last = (void*)(*((int*)t + 1));
+            void* it = (void*)first;
+            if (it != last) {
                 do {
-                    destroy((global::pj.AudioDevInfo*)ptr2);
-                    ptr2 = (void*)((nint)ptr2 + 84L);
+                    destroy((global::pj.AudioDevInfo*)it);
+                    it = (void*)((nint)it + 84L);
                 }
-                while (ptr2 != ptr);
+                while (it != last);
             }
-            num = (uint)*(int*)t;
-            deallocate((void*)num, (uint)((*((int*)t + 2) - (int)num) / 84), 84U);
+            first = (uint)*(int*)t;
+            deallocate((void*)first, (uint)((*((int*)t + 2) - (int)first) / 84), 84U);
             *(int*)t = 0;
             *((int*)t + 1) = 0;
             *((int*)t + 2) = 0;
@@ -279,9 +277,9 @@ unsafe partial class Module1 {
     }
 
     internal static unsafe void tidy(global::std.ei* t) {
-        uint num = (uint)*(int*)t;
-        if (num != 0U) {
-            deallocate((void*)num, (uint)((int)((uint)(*((int*)t + 2))) - (int)num >> 2), 4U);
+        uint first = (uint)*(int*)t;
+        if (first != 0U) {
+            deallocate((void*)first, (uint)(*((int*)t + 2) - (int)first >> 2), 4U);
             *(int*)t = 0;
             *((int*)t + 1) = 0;
             *((int*)t + 2) = 0;
@@ -289,9 +287,9 @@ unsafe partial class Module1 {
     }
 
     internal static unsafe void tidy(global::std.eg* t) {
-        uint num = (uint)*(int*)t;
-        if (num != 0U) {
-            deallocate((void*)num, (uint)((int)((uint)(*((int*)t + 2))) - (int)num >> 3), 8U);
+        uint first = (uint)*(int*)t;
+        if (first != 0U) {
+            deallocate((void*)first, (uint)(*((int*)t + 2) - (int)first >> 3), 8U);
             *(int*)t = 0;
             *((int*)t + 1) = 0;
             *((int*)t + 2) = 0;
@@ -299,9 +297,9 @@ unsafe partial class Module1 {
     }
 
     internal static unsafe void tidy(global::std.ef* t) {
-        uint num = (uint)*(int*)t;
-        if (num != 0U) {
-            deallocate((void*)num, (uint)((*((int*)t + 2) - (int)num) / 12), 12U);
+        uint first = (uint)*(int*)t;
+        if (first != 0U) {
+            deallocate((void*)first, (uint)((*((int*)t + 2) - (int)first) / 12), 12U);
             *(int*)t = 0;
             *((int*)t + 1) = 0;
             *((int*)t + 2) = 0;
@@ -309,9 +307,9 @@ unsafe partial class Module1 {
     }
 
     internal static unsafe void tidy(global::std.ec* t) {
-        uint num = (uint)*(int*)t;
-        if (num != 0U) {
-            deallocate((void*)num, (uint)((int)((uint)(*((int*)t + 2))) - (int)num >> 2), 4U);
+        uint first = (uint)*(int*)t;
+        if (first != 0U) {
+            deallocate((void*)first, (uint)(*((int*)t + 2) - (int)first >> 2), 4U);
             *(int*)t = 0;
             *((int*)t + 1) = 0;
             *((int*)t + 2) = 0;
@@ -319,9 +317,9 @@ unsafe partial class Module1 {
     }
 
     internal static unsafe void tidy(global::std.eq* t) {
-        uint num = (uint)*(int*)t;
-        if (num != 0U) {
-            deallocate((void*)num, (uint)((int)((uint)(*((int*)t + 2))) - (int)num >> 5), 32U);
+        uint first = (uint)*(int*)t;
+        if (first != 0U) {
+            deallocate((void*)first, (uint)(*((int*)t + 2) - (int)first >> 5), 32U);
             *(int*)t = 0;
             *((int*)t + 1) = 0;
             *((int*)t + 2) = 0;
@@ -329,9 +327,9 @@ unsafe partial class Module1 {
     }
 
     internal static unsafe void tidy(global::std.ep* t) {
-        uint num = (uint)*(int*)t;
-        if (num != 0U) {
-            deallocate((void*)num, (uint)((int)((uint)(*((int*)t + 2))) - (int)num >> 5), 32U);
+        uint first = (uint)*(int*)t;
+        if (first != 0U) {
+            deallocate((void*)first, (uint)(*((int*)t + 2) - (int)first >> 5), 32U);
             *(int*)t = 0;
             *((int*)t + 1) = 0;
             *((int*)t + 2) = 0;
@@ -339,9 +337,9 @@ unsafe partial class Module1 {
     }
 
     internal static unsafe void tidy(global::std.ds* t) {
-        uint num = (uint)*(int*)t;
-        if (num != 0U) {
-            deallocate((void*)num, (uint)((uint)(*((int*)t + 2))) - num, 1U);
+        uint first = (uint)*(int*)t;
+        if (first != 0U) {
+            deallocate((void*)first, (uint)*((int*)t + 2) - first, 1U);
             *(int*)t = 0;
             *((int*)t + 1) = 0;
             *((int*)t + 2) = 0;
@@ -349,9 +347,9 @@ unsafe partial class Module1 {
     }
 
     internal static unsafe void tidy(global::std.dr* t) {
-        uint num = (uint)*(int*)t;
-        if (num != 0U) {
-            deallocate((void*)num, (uint)((int)((uint)(*((int*)t + 2))) - (int)num >> 2), 4U);
+        uint first = (uint)*(int*)t;
+        if (first != 0U) {
+            deallocate((void*)first, (uint)(*((int*)t + 2) - (int)first >> 2), 4U);
             *(int*)t = 0;
             *((int*)t + 1) = 0;
             *((int*)t + 2) = 0;
@@ -388,29 +386,27 @@ unsafe partial class Module1 {
     }
 
     internal static unsafe void swap(global::std.basic_string* t, global::std.basic_string* _Right) {
-        uint num;
+        uint tmp;
         if (t != _Right) {
             swap_storage(t, _Right);
-            num = (uint)(*((int*)t + 4));
+            tmp = (uint)(*((int*)t + 4));
             *((int*)t + 4) = *((int*)_Right + 4);
-            *((int*)_Right + 4) = (int)num;
-            num = (uint)(*((int*)t + 5));
+            *((int*)_Right + 4) = (int)tmp;
+            tmp = (uint)(*((int*)t + 5));
             *((int*)t + 5) = *((int*)_Right + 5);
-            *((int*)_Right + 5) = (int)num;
+            *((int*)_Right + 5) = (int)tmp;
         }
     }
 
     internal static unsafe void move_from(global::std.basic_string* t, global::std.basic_string* _Right) {
         if ((uint)(*((int*)_Right + 5)) < 16U) {
-            uint num = (uint)(*((int*)_Right + 4) + 1);
-            if (num != 0U) {
-                memmove(t, _Right, num);
+            uint bytes = (uint)(*((int*)_Right + 4) + 1);
+            if (bytes != 0U) {
+                memmove(t, _Right, bytes);
             }
         }
         else {
-            if (t != null) {
-                *(int*)t = *(int*)_Right;
-            }
+            *(int*)t = *(int*)_Right;
             *(int*)_Right = 0;
         }
         *((int*)t + 4) = *((int*)_Right + 4);
@@ -419,217 +415,204 @@ unsafe partial class Module1 {
     }
 
     internal static unsafe global::pj.SrtpCrypto* move(global::pj.SrtpCrypto* _First, global::pj.SrtpCrypto* _Last, global::pj.SrtpCrypto* _Dest) {
-        global::pj.SrtpCrypto* ptr = _Dest;
-        global::pj.SrtpCrypto* ptr2 = _First;
+        global::pj.SrtpCrypto* dest = _Dest;
+        global::pj.SrtpCrypto* src = _First;
         if (_First != _Last) {
-            int num = (int)((long)_First - (long)_Dest);
             do {
-                move_assign((global::std.basic_string*)ptr, (global::std.basic_string*)ptr2);
-                move_assign((global::std.basic_string*)((nint)ptr + 24L), (global::std.basic_string*)((byte*)ptr + num + 24L));
-                *(int*)((nint)ptr + 48L) = *(int*)((nint)ptr2 + 48L);
-                ptr = (global::pj.SrtpCrypto*)((nint)ptr + 52L);
-                ptr2 = (global::pj.SrtpCrypto*)((nint)ptr2 + 52L);
+                move_assign((global::std.basic_string*)dest, (global::std.basic_string*)src);
+                move_assign((global::std.basic_string*)((nint)dest + 24L), (global::std.basic_string*)((nint)src + 24L));
+                *(int*)((nint)dest + 48L) = *(int*)((nint)src + 48L);
+                dest = (global::pj.SrtpCrypto*)((nint)dest + 52L);
+                src = (global::pj.SrtpCrypto*)((nint)src + 52L);
             }
-            while (ptr2 != _Last);
+            while (src != _Last);
         }
-        return ptr;
+        return dest;
     }
 
     internal static unsafe global::pj.SslCertName* move(global::pj.SslCertName* _First, global::pj.SslCertName* _Last, global::pj.SslCertName* _Dest) {
-        global::pj.SslCertName* ptr = _Dest;
-        global::pj.SslCertName* ptr2 = _First;
+        global::pj.SslCertName* dest = _Dest;
+        global::pj.SslCertName* src = _First;
         if (_First != _Last) {
-            int num = (int)((long)_First - (long)_Dest);
             do {
-                *(int*)ptr = *(int*)ptr2;
-                move_assign((global::std.basic_string*)((nint)ptr + 4L), (global::std.basic_string*)((byte*)ptr + num + 4L));
-                ptr = (global::pj.SslCertName*)((nint)ptr + 28L);
-                ptr2 = (global::pj.SslCertName*)((nint)ptr2 + 28L);
+                *(int*)dest = *(int*)src;
+                move_assign((global::std.basic_string*)((nint)dest + 4L), (global::std.basic_string*)((nint)src + 4L));
+                dest = (global::pj.SslCertName*)((nint)dest + 28L);
+                src = (global::pj.SslCertName*)((nint)src + 28L);
             }
-            while (ptr2 != _Last);
+            while (src != _Last);
         }
-        return ptr;
+        return dest;
     }
 
     internal static unsafe global::pj.SslCertName* copy(global::pj.SslCertName* _First, global::pj.SslCertName* _Last, global::pj.SslCertName* _Dest) {
-        global::pj.SslCertName* ptr = _Dest;
-        global::pj.SslCertName* ptr2 = _First;
+        global::pj.SslCertName* dest = _Dest;
+        global::pj.SslCertName* src = _First;
         if (_First != _Last) {
-            int num = (int)((long)_First - (long)_Dest);
             do {
-                *(int*)ptr = *(int*)ptr2;
-                assign((global::std.basic_string*)((nint)ptr + 4L), (global::std.basic_string*)((byte*)ptr + num + 4L));
-                ptr = (global::pj.SslCertName*)((nint)ptr + 28L);
-                ptr2 = (global::pj.SslCertName*)((nint)ptr2 + 28L);
+                *(int*)dest = *(int*)src;
+                assign((global::std.basic_string*)((nint)dest + 4L), (global::std.basic_string*)((nint)src + 4L));
+                dest = (global::pj.SslCertName*)((nint)dest + 28L);
+                src = (global::pj.SslCertName*)((nint)src + 28L);
             }
-            while (ptr2 != _Last);
+            while (src != _Last);
         }
-        return ptr;
+        return dest;
     }
 
     internal static unsafe global::pj.CodecFmtp* move(global::pj.CodecFmtp* _First, global::pj.CodecFmtp* _Last, global::pj.CodecFmtp* _Dest) {
-        global::pj.CodecFmtp* ptr = _Dest;
-        global::pj.CodecFmtp* ptr2 = _First;
+        global::pj.CodecFmtp* dest = _Dest;
+        global::pj.CodecFmtp* src = _First;
         if (_First != _Last) {
-            int num = (int)((long)_First - (long)_Dest);
             do {
-                move_assign((global::std.basic_string*)ptr, (global::std.basic_string*)ptr2);
-                move_assign((global::std.basic_string*)((nint)ptr + 24L), (global::std.basic_string*)((byte*)ptr + num + 24L));
-                ptr = (global::pj.CodecFmtp*)((nint)ptr + 48L);
-                ptr2 = (global::pj.CodecFmtp*)((nint)ptr2 + 48L);
+                move_assign((global::std.basic_string*)dest, (global::std.basic_string*)src);
+                move_assign((global::std.basic_string*)((nint)dest + 24L), (global::std.basic_string*)((nint)src + 24L));
+                dest = (global::pj.CodecFmtp*)((nint)dest + 48L);
+                src = (global::pj.CodecFmtp*)((nint)src + 48L);
             }
-            while (ptr2 != _Last);
+            while (src != _Last);
         }
-        return ptr;
+        return dest;
     }
 
     internal static unsafe global::pj.CodecFmtp* copy(global::pj.CodecFmtp* _First, global::pj.CodecFmtp* _Last, global::pj.CodecFmtp* _Dest) {
-        global::pj.CodecFmtp* ptr = _Dest;
-        global::pj.CodecFmtp* ptr2 = _First;
+        global::pj.CodecFmtp* dest = _Dest;
+        global::pj.CodecFmtp* src = _First;
         if (_First != _Last) {
-            int num = (int)((long)_First - (long)_Dest);
             do {
-                assign((global::std.basic_string*)ptr, (global::std.basic_string*)ptr2);
-                assign((global::std.basic_string*)((nint)ptr + 24L), (global::std.basic_string*)((byte*)ptr + num + 24L));
-                ptr = (global::pj.CodecFmtp*)((nint)ptr + 48L);
-                ptr2 = (global::pj.CodecFmtp*)((nint)ptr2 + 48L);
+                assign((global::std.basic_string*)dest, (global::std.basic_string*)src);
+                assign((global::std.basic_string*)((nint)dest + 24L), (global::std.basic_string*)((nint)src + 24L));
+                dest = (global::pj.CodecFmtp*)((nint)dest + 48L);
+                src = (global::pj.CodecFmtp*)((nint)src + 48L);
             }
-            while (ptr2 != _Last);
+            while (src != _Last);
         }
-        return ptr;
+        return dest;
     }
 
     internal static unsafe global::pj.CodecInfo* move(global::pj.CodecInfo* _First, global::pj.CodecInfo* _Last, global::pj.CodecInfo* _Dest) {
-        global::pj.CodecInfo* ptr = _Dest;
-        global::pj.CodecInfo* ptr2 = _First;
+        global::pj.CodecInfo* dest = _Dest;
+        global::pj.CodecInfo* src = _First;
         if (_First != _Last) {
-            int num = (int)((long)_First - (long)_Dest);
             do {
-                move_assign((global::std.basic_string*)ptr, (global::std.basic_string*)ptr2);
-                (*((byte*)ptr + 24L)) = (*((byte*)ptr + num + 24L));
-                move_assign((global::std.basic_string*)((nint)ptr + 28L), (global::std.basic_string*)((nint)ptr2 + 28L));
-                ptr = (global::pj.CodecInfo*)((nint)ptr + 52L);
-                ptr2 = (global::pj.CodecInfo*)((nint)ptr2 + 52L);
+                move_assign((global::std.basic_string*)dest, (global::std.basic_string*)src);
+                *((byte*)dest + 24L) = *((byte*)src + 24L);
+                move_assign((global::std.basic_string*)((nint)dest + 28L), (global::std.basic_string*)((nint)src + 28L));
+                dest = (global::pj.CodecInfo*)((nint)dest + 52L);
+                src = (global::pj.CodecInfo*)((nint)src + 52L);
             }
-            while (ptr2 != _Last);
+            while (src != _Last);
         }
-        return ptr;
+        return dest;
     }
 
     internal static unsafe global::pj.ToneDigitMapDigit* move(global::pj.ToneDigitMapDigit* _First, global::pj.ToneDigitMapDigit* _Last, global::pj.ToneDigitMapDigit* _Dest) {
-        global::pj.ToneDigitMapDigit* ptr = _Dest;
-        global::pj.ToneDigitMapDigit* ptr2 = _First;
+        global::pj.ToneDigitMapDigit* dest = _Dest;
+        global::pj.ToneDigitMapDigit* src = _First;
         if (_First != _Last) {
-            int num = (int)((long)_First - (long)_Dest);
             do {
-                move_assign((global::std.basic_string*)ptr, (global::std.basic_string*)ptr2);
-                *(int*)((nint)ptr + 24L) = *(int*)((byte*)ptr + num + 24L);
-                *(int*)((nint)ptr + 28L) = *(int*)((nint)ptr2 + 28L);
-                ptr = (global::pj.ToneDigitMapDigit*)((nint)ptr + 32L);
-                ptr2 = (global::pj.ToneDigitMapDigit*)((nint)ptr2 + 32L);
+                move_assign((global::std.basic_string*)dest, (global::std.basic_string*)src);
+                *(int*)((nint)dest + 24L) = *(int*)((nint)src + 24L);
+                *(int*)((nint)dest + 28L) = *(int*)((nint)src + 28L);
+                dest = (global::pj.ToneDigitMapDigit*)((nint)dest + 32L);
+                src = (global::pj.ToneDigitMapDigit*)((nint)src + 32L);
             }
-            while (ptr2 != _Last);
+            while (src != _Last);
         }
-        return ptr;
+        return dest;
     }
 
     internal static unsafe global::pj.SrtpCrypto* move_backward(global::pj.SrtpCrypto* _First, global::pj.SrtpCrypto* _Last, global::pj.SrtpCrypto* _Dest) {
-        global::pj.SrtpCrypto* ptr = _Dest;
-        global::pj.SrtpCrypto* ptr2 = _Last;
+        global::pj.SrtpCrypto* dest = _Dest;
+        global::pj.SrtpCrypto* src = _Last;
         if (_First != _Last) {
-            int num = (int)((long)_Last - (long)_Dest);
             do {
-                ptr2 = (global::pj.SrtpCrypto*)((nint)ptr2 - 52L);
-                ptr = (global::pj.SrtpCrypto*)((nint)ptr - 52L);
-                move_assign((global::std.basic_string*)ptr, (global::std.basic_string*)ptr2);
-                move_assign((global::std.basic_string*)((nint)ptr + 24L), (global::std.basic_string*)((byte*)ptr + num + 24L));
-                *(int*)((nint)ptr + 48L) = *(int*)((nint)ptr2 + 48L);
+                src = (global::pj.SrtpCrypto*)((nint)src - 52L);
+                dest = (global::pj.SrtpCrypto*)((nint)dest - 52L);
+                move_assign((global::std.basic_string*)dest, (global::std.basic_string*)src);
+                move_assign((global::std.basic_string*)((nint)dest + 24L), (global::std.basic_string*)((nint)src + 24L));
+                *(int*)((nint)dest + 48L) = *(int*)((nint)src + 48L);
             }
-            while (ptr2 != _First);
+            while (src != _First);
         }
-        return ptr;
+        return dest;
     }
 
     internal static unsafe global::pj.SslCertName* move_backward(global::pj.SslCertName* _First, global::pj.SslCertName* _Last, global::pj.SslCertName* _Dest) {
-        global::pj.SslCertName* ptr = _Dest;
-        global::pj.SslCertName* ptr2 = _Last;
+        global::pj.SslCertName* dest = _Dest;
+        global::pj.SslCertName* src = _Last;
         if (_First != _Last) {
-            int num = (int)((long)_Last - (long)_Dest);
             do {
-                ptr2 = (global::pj.SslCertName*)((nint)ptr2 - 28L);
-                ptr = (global::pj.SslCertName*)((nint)ptr - 28L);
-                *(int*)ptr = *(int*)ptr2;
-                move_assign((global::std.basic_string*)((nint)ptr + 4L), (global::std.basic_string*)((byte*)ptr + num + 4L));
+                src = (global::pj.SslCertName*)((nint)src - 28L);
+                dest = (global::pj.SslCertName*)((nint)dest - 28L);
+                *(int*)dest = *(int*)src;
+                move_assign((global::std.basic_string*)((nint)dest + 4L), (global::std.basic_string*)((nint)src + 4L));
             }
-            while (ptr2 != _First);
+            while (src != _First);
         }
-        return ptr;
+        return dest;
     }
 
     internal static unsafe global::pj.CodecFmtp* move_backward(global::pj.CodecFmtp* _First, global::pj.CodecFmtp* _Last, global::pj.CodecFmtp* _Dest) {
-        global::pj.CodecFmtp* ptr = _Dest;
-        global::pj.CodecFmtp* ptr2 = _Last;
+        global::pj.CodecFmtp* dest = _Dest;
+        global::pj.CodecFmtp* src = _Last;
         if (_First != _Last) {
-            int num = (int)((long)_Last - (long)_Dest);
             do {
-                ptr2 = (global::pj.CodecFmtp*)((nint)ptr2 - 48L);
-                ptr = (global::pj.CodecFmtp*)((nint)ptr - 48L);
-                move_assign((global::std.basic_string*)ptr, (global::std.basic_string*)ptr2);
-                move_assign((global::std.basic_string*)((nint)ptr + 24L), (global::std.basic_string*)((byte*)ptr + num + 24L));
+                src = (global::pj.CodecFmtp*)((nint)src - 48L);
+                dest = (global::pj.CodecFmtp*)((nint)dest - 48L);
+                move_assign((global::std.basic_string*)dest, (global::std.basic_string*)src);
+                move_assign((global::std.basic_string*)((nint)dest + 24L), (global::std.basic_string*)((nint)src + 24L));
             }
-            while (ptr2 != _First);
+            while (src != _First);
         }
-        return ptr;
+        return dest;
     }
 
     internal static unsafe global::pj.CodecInfo* move_backward(global::pj.CodecInfo* _First, global::pj.CodecInfo* _Last, global::pj.CodecInfo* _Dest) {
-        global::pj.CodecInfo* ptr = _Dest;
-        global::pj.CodecInfo* ptr2 = _Last;
+        global::pj.CodecInfo* dest = _Dest;
+        global::pj.CodecInfo* src = _Last;
         if (_First != _Last) {
-            int num = (int)((long)_Last - (long)_Dest);
             do {
-                ptr2 = (global::pj.CodecInfo*)((nint)ptr2 - 52L);
-                ptr = (global::pj.CodecInfo*)((nint)ptr - 52L);
-                move_assign((global::std.basic_string*)ptr, (global::std.basic_string*)ptr2);
-                (*((byte*)ptr + 24L)) = (*((byte*)ptr + num + 24L));
-                move_assign((global::std.basic_string*)((nint)ptr + 28L), (global::std.basic_string*)((nint)ptr2 + 28L));
+                src = (global::pj.CodecInfo*)((nint)src - 52L);
+                dest = (global::pj.CodecInfo*)((nint)dest - 52L);
+                move_assign((global::std.basic_string*)dest, (global::std.basic_string*)src);
+                *((byte*)dest + 24L) = *((byte*)src + 24L);
+                move_assign((global::std.basic_string*)((nint)dest + 28L), (global::std.basic_string*)((nint)src + 28L));
             }
-            while (ptr2 != _First);
+            while (src != _First);
         }
-        return ptr;
+        return dest;
     }
 
     internal static unsafe global::pj.VideoMedia* move_backward(global::pj.VideoMedia* _First, global::pj.VideoMedia* _Last, global::pj.VideoMedia* _Dest) {
-        global::pj.VideoMedia* ptr = _Dest;
-        global::pj.VideoMedia* ptr2 = _Last;
+        global::pj.VideoMedia* dest = _Dest;
+        global::pj.VideoMedia* src = _Last;
         if (_First != _Last) {
-            int num = (int)((long)_Last - (long)_Dest);
             do {
-                ptr2 = (global::pj.VideoMedia*)((nint)ptr2 - 12L);
-                ptr = (global::pj.VideoMedia*)((nint)ptr - 12L);
-                *(int*)((nint)ptr + 4L) = *(int*)((byte*)ptr + num + 4L);
-                *(int*)((nint)ptr + 8L) = *(int*)((nint)ptr2 + 8L);
+                src = (global::pj.VideoMedia*)((nint)src - 12L);
+                dest = (global::pj.VideoMedia*)((nint)dest - 12L);
+                *(int*)((nint)dest + 4L) = *(int*)((nint)src + 4L);
+                *(int*)((nint)dest + 8L) = *(int*)((nint)src + 8L);
             }
-            while (ptr2 != _First);
+            while (src != _First);
         }
-        return ptr;
+        return dest;
     }
 
     internal static unsafe global::pj.ToneDigitMapDigit* move_backward(global::pj.ToneDigitMapDigit* _First, global::pj.ToneDigitMapDigit* _Last, global::pj.ToneDigitMapDigit* _Dest) {
-        global::pj.ToneDigitMapDigit* ptr = _Dest;
-        global::pj.ToneDigitMapDigit* ptr2 = _Last;
+        global::pj.ToneDigitMapDigit* dest = _Dest;
+        global::pj.ToneDigitMapDigit* src = _Last;
         if (_First != _Last) {
-            int num = (int)((long)_Last - (long)_Dest);
             do {
-                ptr2 = (global::pj.ToneDigitMapDigit*)((nint)ptr2 - 32L);
-                ptr = (global::pj.ToneDigitMapDigit*)((nint)ptr - 32L);
-                move_assign((global::std.basic_string*)ptr, (global::std.basic_string*)ptr2);
-                *(int*)((nint)ptr + 24L) = *(int*)((byte*)ptr + num + 24L);
-                *(int*)((nint)ptr + 28L) = *(int*)((nint)ptr2 + 28L);
+                src = (global::pj.ToneDigitMapDigit*)((nint)src - 32L);
+                dest = (global::pj.ToneDigitMapDigit*)((nint)dest - 32L);
+                move_assign((global::std.basic_string*)dest, (global::std.basic_string*)src);
+                *(int*)((nint)dest + 24L) = *(int*)((nint)src + 24L);
+                *(int*)((nint)dest + 28L) = *(int*)((nint)src + 28L);
             }
-            while (ptr2 != _First);
+            while (src != _First);
         }
-        return ptr;
+        return dest;
     }
 
     internal static unsafe byte* find(byte* _First, byte* _Last, byte* _Val) {
@@ -638,133 +621,127 @@ unsafe partial class Module1 {
     }
 
     internal static unsafe void fill(global::pj.SrtpCrypto* _First, global::pj.SrtpCrypto* _Last, global::pj.SrtpCrypto* _Val) {
-        global::pj.SrtpCrypto* ptr = _First;
+        global::pj.SrtpCrypto* it = _First;
         if (_First != _Last) {
-            global::pj.SrtpCrypto* ptr2 = (global::pj.SrtpCrypto*)((byte*)_Val + 24L);
-            global::pj.SrtpCrypto* ptr3 = (global::pj.SrtpCrypto*)((byte*)_Val + 48L);
+            global::pj.SrtpCrypto* val_str = (global::pj.SrtpCrypto*)((byte*)_Val + 24L);
+            global::pj.SrtpCrypto* val_int = (global::pj.SrtpCrypto*)((byte*)_Val + 48L);
             do {
-                assign((global::std.basic_string*)ptr, (global::std.basic_string*)_Val);
-                global::pj.SrtpCrypto* ptr4 = (global::pj.SrtpCrypto*)((byte*)ptr + 48L);
-                assign((global::std.basic_string*)((byte*)ptr4 - 24L), (global::std.basic_string*)ptr2);
-                (*((int*)ptr4)) = (*((int*)ptr3));
-                ptr = (global::pj.SrtpCrypto*)((nint)ptr + 52L);
+                assign((global::std.basic_string*)it, (global::std.basic_string*)_Val);
+                global::pj.SrtpCrypto* it_int = (global::pj.SrtpCrypto*)((byte*)it + 48L);
+                assign((global::std.basic_string*)((byte*)it_int - 24L), (global::std.basic_string*)val_str);
+                *(int*)it_int = *(int*)val_int;
+                it = (global::pj.SrtpCrypto*)((nint)it + 52L);
             }
-            while (ptr != _Last);
+            while (it != _Last);
         }
     }
 
     internal static unsafe void fill(global::pj.SslCertName* _First, global::pj.SslCertName* _Last, global::pj.SslCertName* _Val) {
-        global::pj.SslCertName* ptr = _First;
+        global::pj.SslCertName* it = _First;
         if (_First != _Last) {
-            global::pj.SslCertName* ptr2 = (global::pj.SslCertName*)((byte*)_Val + 4L);
+            global::pj.SslCertName* val_str = (global::pj.SslCertName*)((byte*)_Val + 4L);
             do {
-                *(int*)ptr = *(int*)_Val;
-                assign((global::std.basic_string*)((nint)ptr + 4L), (global::std.basic_string*)ptr2);
-                ptr = (global::pj.SslCertName*)((nint)ptr + 28L);
+                *(int*)it = *(int*)_Val;
+                assign((global::std.basic_string*)((nint)it + 4L), (global::std.basic_string*)val_str);
+                it = (global::pj.SslCertName*)((nint)it + 28L);
             }
-            while (ptr != _Last);
+            while (it != _Last);
         }
     }
 
     internal static unsafe void fill(global::pj.CodecFmtp* _First, global::pj.CodecFmtp* _Last, global::pj.CodecFmtp* _Val) {
-        global::pj.CodecFmtp* ptr = _First;
+        global::pj.CodecFmtp* it = _First;
         if (_First != _Last) {
-            global::pj.CodecFmtp* ptr2 = (global::pj.CodecFmtp*)((byte*)_Val + 24L);
+            global::pj.CodecFmtp* val_str = (global::pj.CodecFmtp*)((byte*)_Val + 24L);
             do {
-                assign((global::std.basic_string*)ptr, (global::std.basic_string*)_Val);
-                assign((global::std.basic_string*)((nint)ptr + 24L), (global::std.basic_string*)ptr2);
-                ptr = (global::pj.CodecFmtp*)((nint)ptr + 48L);
+                assign((global::std.basic_string*)it, (global::std.basic_string*)_Val);
+                assign((global::std.basic_string*)((nint)it + 24L), (global::std.basic_string*)val_str);
+                it = (global::pj.CodecFmtp*)((nint)it + 48L);
             }
-            while (ptr != _Last);
+            while (it != _Last);
         }
     }
 
     internal static unsafe void fill(global::pj.CodecInfo* _First, global::pj.CodecInfo* _Last, global::pj.CodecInfo* _Val) {
-        global::pj.CodecInfo* ptr = _First;
+        global::pj.CodecInfo* it = _First;
         if (_First != _Last) {
-            global::pj.CodecInfo* ptr2 = (global::pj.CodecInfo*)((nint)_Val + 24L);
-            global::pj.CodecInfo* ptr3 = (global::pj.CodecInfo*)((nint)_Val + 28L);
+            global::pj.CodecInfo* val_byte = (global::pj.CodecInfo*)((nint)_Val + 24L);
+            global::pj.CodecInfo* val_str = (global::pj.CodecInfo*)((nint)_Val + 28L);
             do {
-                assign((global::std.basic_string*)ptr, (global::std.basic_string*)_Val);
-                global::pj.CodecInfo* ptr4 = (global::pj.CodecInfo*)((nint)ptr + 28L);
-                ((*((byte*)ptr4 - 4L))) = (*((byte*)ptr2));
-                assign((global::std.basic_string*)((nint)ptr4), (global::std.basic_string*)ptr3);
-                ptr = (global::pj.CodecInfo*)((nint)ptr + 52L);
+                assign((global::std.basic_string*)it, (global::std.basic_string*)_Val);
+                global::pj.CodecInfo* it_str = (global::pj.CodecInfo*)((nint)it + 28L);
+                *((byte*)it_str - 4L) = *(byte*)val_byte;
+                assign((global::std.basic_string*)it_str, (global::std.basic_string*)val_str);
+                it = (global::pj.CodecInfo*)((nint)it + 52L);
             }
-            while (ptr != _Last);
+            while (it != _Last);
         }
     }
 
     internal static unsafe void fill(global::pj.VideoMedia* _First, global::pj.VideoMedia* _Last, global::pj.VideoMedia* _Val) {
         if (_First != _Last) {
-            global::pj.VideoMedia* ptr = (global::pj.VideoMedia*)((nint)_Val + 4L);
-            global::pj.VideoMedia* ptr2 = (global::pj.VideoMedia*)((nint)_Val + 8L);
-            global::pj.VideoMedia* ptr3 = (global::pj.VideoMedia*)((nint)_First + 8L);
+            global::pj.VideoMedia* val_int1 = (global::pj.VideoMedia*)((nint)_Val + 4L);
+            global::pj.VideoMedia* val_int2 = (global::pj.VideoMedia*)((nint)_Val + 8L);
+            global::pj.VideoMedia* it_int2 = (global::pj.VideoMedia*)((nint)_First + 8L);
             do {
-                *(int*)((nint)ptr3 - 4L) = *(int*)ptr;
-                *(int*)ptr3 = *(int*)ptr2;
-                ptr3 = (global::pj.VideoMedia*)((nint)ptr3 + 12L);
+                *(int*)((nint)it_int2 - 4L) = *(int*)val_int1;
+                *(int*)it_int2 = *(int*)val_int2;
+                it_int2 = (global::pj.VideoMedia*)((nint)it_int2 + 12L);
             }
-            while ((global::pj.VideoMedia*)((nint)ptr3 - 8L) != _Last);
+            while ((global::pj.VideoMedia*)((nint)it_int2 - 8L) != _Last);
         }
     }
 
     internal static unsafe void fill(global::pj.ToneDigitMapDigit* _First, global::pj.ToneDigitMapDigit* _Last, global::pj.ToneDigitMapDigit* _Val) {
-        global::pj.ToneDigitMapDigit* ptr = _First;
+        global::pj.ToneDigitMapDigit* it = _First;
         if (_First != _Last) {
-            global::pj.ToneDigitMapDigit* ptr2 = (global::pj.ToneDigitMapDigit*)((byte*)_Val + 24L);
-            global::pj.ToneDigitMapDigit* ptr3 = (global::pj.ToneDigitMapDigit*)((nint)_Val + 28L);
+            global::pj.ToneDigitMapDigit* val_int1 = (global::pj.ToneDigitMapDigit*)((byte*)_Val + 24L);
+            global::pj.ToneDigitMapDigit* val_int2 = (global::pj.ToneDigitMapDigit*)((nint)_Val + 28L);
             do {
-                assign((global::std.basic_string*)ptr, (global::std.basic_string*)_Val);
-                *(int*)((nint)ptr + 28L - 4L) = *(int*)ptr2;
-                *(int*)((nint)ptr + 28L) = *(int*)ptr3;
-                ptr = (global::pj.ToneDigitMapDigit*)((nint)ptr + 32L);
+                assign((global::std.basic_string*)it, (global::std.basic_string*)_Val);
+                *(int*)((nint)it + 24L) = *(int*)val_int1;
+                *(int*)((nint)it + 28L) = *(int*)val_int2;
+                it = (global::pj.ToneDigitMapDigit*)((nint)it + 32L);
             }
-            while (ptr != _Last);
+            while (it != _Last);
         }
     }
 
     internal static unsafe byte* find(byte* _First, byte* _Last, byte* _Val, global::std.dh tag) {
-        byte b = (byte)(*(sbyte*)_Val);
-        bool flag = (b > byte.MaxValue);
-        if (flag) {
-            return _Last;
+        byte* found = (byte*)memchr(_First, *_Val, (uint)((long)_Last - (long)_First));
+        if (found == null) {
+            found = _Last;
         }
-        int num = (int)(b);
-        byte* ptr = (byte*)memchr(_First, num, (uint)((int)((long)_Last - (long)_First)));
-        if (ptr == null) {
-            ptr = _Last;
-        }
-        return ptr;
+        return found;
     }
 
     internal static unsafe global::pj.CallMediaInfo* copy(global::pj.CallMediaInfo* _First, global::pj.CallMediaInfo* _Last, global::pj.CallMediaInfo* _Dest) {
-        uint num = (uint)((long)_Last - (long)_First);
-        memmove(_Dest, _First, num);
-        return (global::pj.CallMediaInfo*)((byte*)_Dest + num);
+        uint bytes = (uint)((long)_Last - (long)_First);
+        memmove(_Dest, _First, bytes);
+        return (global::pj.CallMediaInfo*)((byte*)_Dest + bytes);
     }
 
     internal static unsafe global::pj.CallMediaInfo* uninitialized_move(global::pj.CallMediaInfo* _First, global::pj.CallMediaInfo* _Last, global::pj.CallMediaInfo* _Dest, global::std.allocator* _Al) {
-        global::std._General_ptr_iterator_tag argForLocalConstructor0;
-        global::std._Any_tag argForLocalConstructor1;
-        return uninitialized_move(_First, _Last, _Dest, _Al, argForLocalConstructor0, argForLocalConstructor1);
+        global::std._General_ptr_iterator_tag iterator_tag;
+        global::std._Any_tag any_tag;
+        return uninitialized_move(_First, _Last, _Dest, _Al, iterator_tag, any_tag);
     }
 
     internal static unsafe global::pj.Buddy** copy(global::pj.Buddy** _First, global::pj.Buddy** _Last, global::pj.Buddy** _Dest) {
-        uint num = (uint)((long)_Last - (long)_First);
-        memmove(_Dest, _First, num);
-        return (global::pj.Buddy**)((byte*)_Dest + num);
+        uint bytes = (uint)((long)_Last - (long)_First);
+        memmove(_Dest, _First, bytes);
+        return (global::pj.Buddy**)((byte*)_Dest + bytes);
     }
 
     internal static unsafe global::pj.CodecInfo** copy(global::pj.CodecInfo** _First, global::pj.CodecInfo** _Last, global::pj.CodecInfo** _Dest) {
-        uint num = (uint)((long)_Last - (long)_First);
-        memmove(_Dest, _First, num);
-        return (global::pj.CodecInfo**)((byte*)_Dest + num);
+        uint bytes = (uint)((long)_Last - (long)_First);
+        memmove(_Dest, _First, bytes);
+        return (global::pj.CodecInfo**)((byte*)_Dest + bytes);
     }
 
     internal static unsafe global::pj.VideoDevInfo** copy(global::pj.VideoDevInfo** _First, global::pj.VideoDevInfo** _Last, global::pj.VideoDevInfo** _Dest) {
-        uint num = (uint)((long)_Last - (long)_First);
-        memmove(_Dest, _First, num);
-        return (global::pj.VideoDevInfo**)((byte*)_Dest + num);
+        uint bytes = (uint)((long)_Last - (long)_First);
+        memmove(_Dest, _First, bytes);
+        return (global::pj.VideoDevInfo**)((byte*)_Dest + bytes);
     }
 }
