@@ -18,18 +18,18 @@ unsafe partial class Module1 {
         global::std.map_node* root = copy_nodes(t, (global::std.map_node*)(*((int*)(*(int*)_Right) + 1)), (global::std.map_node*)head);
         *((int*)head + 1) = (int)root;
         *((int*)t + 1) = *((int*)_Right + 1);
-        global::std.map_node* ptr = root;
-        global::std.map_node* ptr2 = root;
+        global::std.map_node* leftmost = root;
+        global::std.map_node* rightmost = root;
         if (*((sbyte*)root + 13) == 0) {
-            while (*((sbyte*)(*(int*)ptr) + 13) == 0) {
-                ptr = (global::std.map_node*)(*(int*)ptr);
+            while (*((sbyte*)(*(int*)leftmost) + 13) == 0) {
+                leftmost = (global::std.map_node*)(*(int*)leftmost);
             }
-            while (*((sbyte*)(*((int*)ptr2 + 2)) + 13) == 0) {
-                ptr2 = (global::std.map_node*)(*((int*)ptr2 + 2));
+            while (*((sbyte*)(*((int*)rightmost + 2)) + 13) == 0) {
+                rightmost = (global::std.map_node*)(*((int*)rightmost + 2));
             }
         }
-        *(int*)head = (int)ptr;
-        *((int*)head + 2) = (int)ptr2;
+        *(int*)head = (int)leftmost;
+        *((int*)head + 2) = (int)rightmost;
     }
 
     // copies the subtree at _Rootnode of another map under _Wherenode of t; returns its root, or t's head when empty
@@ -38,16 +38,16 @@ unsafe partial class Module1 {
         if (*((sbyte*)_Rootnode + 13) != 0) {
             return (global::std.map_node*)head;
         }
-        global::std.map_node* ptr = (global::std.map_node*)@new(64U);
-        *((int*)ptr + 1) = (int)_Wherenode;
-        *((sbyte*)ptr + 12) = *((sbyte*)_Rootnode + 12);
-        *((sbyte*)ptr + 13) = 0;
-        tidy((global::std.basic_string*)((nint)ptr + 16L), false, 0U);
-        assign((global::std.basic_string*)((nint)ptr + 16L), (global::std.basic_string*)((nint)_Rootnode + 16L));
-        tidy((global::std.basic_string*)((nint)ptr + 40L), false, 0U);
-        assign((global::std.basic_string*)((nint)ptr + 40L), (global::std.basic_string*)((nint)_Rootnode + 40L));
-        *(int*)ptr = (int)copy_nodes(t, (global::std.map_node*)(*(int*)_Rootnode), ptr);
-        *((int*)ptr + 2) = (int)copy_nodes(t, (global::std.map_node*)(*((int*)_Rootnode + 2)), ptr);
-        return ptr;
+        global::std.map_node* node = (global::std.map_node*)@new(64U);
+        *((int*)node + 1) = (int)_Wherenode;
+        *((sbyte*)node + 12) = *((sbyte*)_Rootnode + 12);
+        *((sbyte*)node + 13) = 0;
+        tidy((global::std.basic_string*)((nint)node + 16L), false, 0U);
+        assign((global::std.basic_string*)((nint)node + 16L), (global::std.basic_string*)((nint)_Rootnode + 16L));
+        tidy((global::std.basic_string*)((nint)node + 40L), false, 0U);
+        assign((global::std.basic_string*)((nint)node + 40L), (global::std.basic_string*)((nint)_Rootnode + 40L));
+        *(int*)node = (int)copy_nodes(t, (global::std.map_node*)(*(int*)_Rootnode), node);
+        *((int*)node + 2) = (int)copy_nodes(t, (global::std.map_node*)(*((int*)_Rootnode + 2)), node);
+        return node;
     }
 }
